@@ -1,0 +1,187 @@
+using System;
+using System.Collections.Specialized;
+
+namespace C1.Win.C1Thesaurus
+{
+    internal class ThesaurusEntry : C1.Win.C1Spell.IndexEntry
+    {
+        ////////////////
+        //DECLARATION //
+        ////////////////
+        #region DECLARE
+
+		// Static Member
+        private const int MaxWordLength = 50;
+        /// <summary>
+        /// Size in bytes of each Int32 slot in a word record; LoadWords steps by the literal 4 with
+        /// the same meaning.
+        /// </summary>
+        private const int PositionSize = 4;
+
+		// Member Var
+        private int rootPosNum;					// Start Word Number of RootPos
+
+		// Thesaurus String Collection
+        private StringCollection words;
+
+		#endregion
+
+		//////////////////
+		// CONSTRUCTORS //
+		//////////////////
+		#region CONSTRUCTORS
+
+        public ThesaurusEntry(string A_0, long A_1) : base(A_0, A_1)
+        {
+            offset = 0;
+            rootPosNum = 0;
+            this.words = new StringCollection();
+        }
+
+        /// <summary>
+        /// Copies word and position only; the offset resets to 0 and the synonym list starts empty.
+        /// </summary>
+        public ThesaurusEntry(C1.Win.C1Spell.IndexEntry A_0)
+        {
+            word = A_0.Word;
+            position = A_0.Position;
+            offset = 0;
+            rootPosNum = 0;
+            this.words = new StringCollection();
+        }
+
+		#endregion
+
+		///////////////
+		// MEMBER... //
+		///////////////
+		#region MEMBER_SetGet
+
+		// RootPos Num / This val can not be positive
+        public int RootPosNum
+        {
+            get
+            {
+                return rootPosNum;
+            }
+            set
+            {
+                // Root references are stored as negative numbers in the file, so only zero or
+                // negatives are valid.
+                if (value > 0) {
+                    throw new ArgumentException("RootPosNum can not be positive.");
+                }
+
+                rootPosNum = value;
+            }
+        }
+
+		// Get Collection
+        public StringCollection GetWords()
+        {
+            return this.words;
+        }
+
+        // How many Thesaurus list?
+        public int GetWordCount()
+        {
+            return this.words.Count;
+        }
+        #endregion
+
+		/////////////
+		// METHODS //
+		/////////////
+		#region METHODS
+
+		// Find Root Word Position [-1 if none]
+        public int FindWordIndex(ThesaurusReader A_0)
+        {
+            if (!A_0.IsValid()) {
+                throw new Exception("ThesFile is not initialized.");
+            }
+
+            int nCurPos = (int)position;
+
+            // A negative value at the record start points to a root word; zero or more means the
+            // word is its own root.
+            int retVal = A_0.ReadInt32At(nCurPos);
+
+			// 뿌리 단어가 없다...
+            if (retVal >= 0) {
+                return -1;
+            }
+
+			// 상대 연표에서 음수로 기리키고 있음... 절대 연표로 그냥 바꿔준다...
+            return (retVal * -1 - 1);
+        }
+
+		// Get Thesaururs Str list 
+        public bool LoadWords(ThesaurusReader A_0)
+        {
+            if (!A_0.IsValid())
+            {
+                throw new Exception("ThesFile is not initialized.");
+            }
+
+            int nCurPos = (int)position;
+
+            int rootPos = 0;
+            bool isEnd = false;
+
+			// 뿌리단어의 처음 시작점에서 첫 4 바이트는 단어 수이다...그러므로 4 바이트를 넘긴다...
+            while (!isEnd)
+            {
+                // Each step skips one 4-byte slot; the first skip passes the record's leading
+                // count field.
+                nCurPos = nCurPos + 4;
+                A_0.SeekBinary(nCurPos);
+
+                // 파일 씨킹이 끝이 났나 검사...
+                if (A_0.IsBinaryAtEnd())
+                {
+                    isEnd = true;
+                    break;
+                }
+
+                // 연표 읽기...
+                rootPos = A_0.ReadInt32();
+                // A zero or negative slot ends the list; stored positions are one-based, so 0 can
+                // mark the end.
+                if (rootPos == 0 || rootPos < 0)
+                {
+                    isEnd = true;
+                    break;
+                }
+
+				// 처음 위치에서 +1된 위치를 기리킨다...이걸 다시 -1해줘서 위치시킨다...
+                rootPos--;
+
+                byte[] readBuf;
+                long readBufLen = 0;
+                string strBuf = "";
+
+                // Reads a fixed 50 bytes (MaxWordLength) and leaves it to BytesToText to cut the
+                // word out of the buffer.
+                readBuf = A_0.ReadRawBytesAt(rootPos, 50, out readBufLen);
+
+				// 데이타가 제대로 들어갔나 검사...
+                if (readBufLen > 0)
+                {
+                    strBuf = A_0.BytesToText(readBuf);
+
+                    this.words.Add(strBuf);
+                }
+                else
+                {
+                    // A position past the end of the file stops loading; words already added stay
+                    // in the collection.
+                    return false;
+                }
+            }
+
+            return true;
+        }
+        #endregion
+    }
+}

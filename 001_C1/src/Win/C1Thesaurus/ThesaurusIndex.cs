@@ -1,0 +1,16 @@
+namespace C1.Win.C1Thesaurus
+{
+    internal class ThesaurusIndex : C1.Win.C1Spell.EntryIndex
+    {
+        /// <summary>
+        /// The base constructor already makes offsets 0; this loop sets them again.
+        /// </summary>
+        public ThesaurusIndex(int A_0) : base(A_0)
+        {
+            for (int i = 0; i < count; i++)
+            {
+                entries[i].Offset = 0;
+            }
+        }
+    }
+}

@@ -1,0 +1,63 @@
+using System;
+using System.Data;
+using System.Data.Common;
+using CYNENIA.Business.Properties;
+using System.Data.SqlClient;
+using System.Data.SqlServerCe;
+
+namespace CYNENIA.Business.Reports
+{
+    /// <summary>
+    /// Picks SQL Server Compact or full SQL Server once, from the SqlCe setting, and keeps one open
+    /// connection for the life of the object; subclasses build their queries on it.
+    /// </summary>
+    public class BaseConnection
+    {
+        private DbConnection _sqlConnection;
+        private DbDataAdapter _dataAdapter;
+        private Boolean _sqlCeConnection;
+
+        public BaseConnection()
+        {
+            _sqlCeConnection = Settings.Default.SqlCe;
+
+            if (_sqlCeConnection)
+            {
+                _sqlConnection = new SqlCeConnection(Settings.Default.TerminalServicesLogConnectionString);
+                _dataAdapter = new SqlCeDataAdapter();
+                _dataAdapter.SelectCommand = new SqlCeCommand();
+            }
+            else
+            {
+                _sqlConnection = new SqlConnection(Settings.Default.TerminalServicesLogConnectionString);
+                _dataAdapter = new SqlDataAdapter();
+                _dataAdapter.SelectCommand = new SqlCommand();
+            }
+
+            // The connection is opened here and never closed by this class.
+            if (_sqlConnection.State == ConnectionState.Closed)
+                _sqlConnection.Open();
+        }
+
+        /// <summary>
+        /// Parameters pile up on the one select command, so calling a report method twice on the
+        /// same object adds the same names again.
+        /// </summary>
+        public void AddSelectParameter(String ParameterName, Object Value)
+        {
+            if (_sqlCeConnection)
+                ((SqlCeDataAdapter)_dataAdapter).SelectCommand.Parameters.Add(ParameterName, Value);
+            else
+                ((SqlDataAdapter)_dataAdapter).SelectCommand.Parameters.AddWithValue(ParameterName, Value);
+        }
+
+        public DataTable ExtractData(String SQLCommand)
+        {
+            _dataAdapter.SelectCommand.CommandText = SQLCommand;
+            _dataAdapter.SelectCommand.Connection = _sqlConnection;
+            DataTable dt = new DataTable();
+            _dataAdapter.Fill(dt);
+            return dt;
+        }
+    }
+}

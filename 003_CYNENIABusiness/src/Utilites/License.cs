@@ -1,0 +1,41 @@
+using Infralution.Licensing;
+
+namespace CYNENIA.Business.Utilites
+{
+    /// <summary>
+    /// Encappsulates 3rd party library Infralution.Licensing as required by business rule
+    /// No other class except this class should use Infralution.Licensing in this project
+    /// </summary>
+    public class License
+    {
+        public static LicenseStatus GetLicenseStatus()
+        {
+            // Activated means Licensed. Otherwise a trial that has been used before means
+            // NotValid, and the first use starts a trial.
+            if(LicenseState.IsActivated())
+            {
+                return LicenseStatus.Licensed;
+            }
+            else if(LicenseState.HasBeenUsed())
+            {
+                return LicenseStatus.NotValid;
+            }
+            else
+            {
+                DeployLicenseInvoker secureInvoker = LicenseState.GetDeployLicenseInvoker();
+                LicenseState.StartTrial(secureInvoker);
+            }
+            return LicenseStatus.InTrial;
+        }
+    }
+
+    /// <summary>
+    /// Analyzer allows sampling only for InTrial and Licensed.
+    /// </summary>
+    public enum LicenseStatus
+    {
+        NotValid = 0,
+        InTrial = 1,
+        Licensed = 2
+    }
+}
