@@ -5,8 +5,8 @@ using System.Data;
 using System.Windows.Forms;
 using C1.Win.C1Chart;
 using CYNENIA.Business.Utilites;
-using CYNENIA.Business.Data.ActivityTypes;
-using CYNENIA.Business.Data.TerminalServicesAnalytics;
+using static CYNENIA.Business.Data.ActivityTypes;
+using static CYNENIA.Business.Data.TerminalServicesAnalytics;
 
 namespace CYNENIA.Analytics
 {

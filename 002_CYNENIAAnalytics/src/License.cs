@@ -6,15 +6,15 @@ namespace CYNENIA.Analytics
     {
         public static bool Valid()
         {
-            // Only LicensedValid counts as valid; both unlicensed states and any other status
+            // Only Licensed counts as valid; the trial, an expired trial and any other status
             // return false.
             switch (CYNENIA.Business.Utilites.License.GetLicenseStatus())
             {
-                case LicenseStatus.NotLicensed: return false;
+                case LicenseStatus.InTrial: return false;
 
-                case LicenseStatus.NotLicensedTrialExpired: return false;
+                case LicenseStatus.NotValid: return false;
 
-                case LicenseStatus.LicensedValid: return true;
+                case LicenseStatus.Licensed: return true;
 
                 default: return false;
             }

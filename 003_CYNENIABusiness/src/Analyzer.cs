@@ -301,7 +301,7 @@ namespace CYNENIA.Business
                 {
                     RunningProcesses[j].EndedOn = _currentTime;
                 }
-                RunningProcesses[j].TimeSpent = (int)(_currentTime - RunningProcesses[j].StartedOn).TotalSeconds;
+                RunningProcesses[j].TimeSpent = (int)(RunningProcesses[j].EndedOn - RunningProcesses[j].StartedOn).TotalSeconds;
                 RunningProcesses[j].Running = false;
             }
             int processId;

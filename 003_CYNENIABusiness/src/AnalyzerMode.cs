@@ -9,6 +9,10 @@ namespace CYNENIA.Business
         /// Stored by the Analyzer but never read in the code shown.
         /// </summary>
         Normal = 0,
-        Debug = 1
+        Debug = 1,
+        /// <summary>
+        /// Run by the CYNENIAService on its timer.
+        /// </summary>
+        Service = 2
     }
 }

@@ -90,6 +90,16 @@ namespace CYNENIA.Service
 
         protected override void OnStop()
         {
+            try
+            {
+                // No tick may reopen what Deactivate closes while the service is down.
+                _serviceTimer.Dispose();
+                _analyzer.Deactivate();
+            }
+            catch (Exception ex)
+            {
+                _eventLog.WriteException(ex);
+            }
 		}
 		
         #endregion

@@ -6,8 +6,8 @@ using CYNENIA.Business.Utilites;
 namespace CYNENIA.Business.Reports
 {
     /// <summary>
-    /// Folds activity rows into one report row per session, with total time split into terminal,
-    /// remote and idle.
+    /// Folds activity rows into one report row per session, with total time split into terminal
+    /// (active), idle and disconnected.
     /// </summary>
     public class ActivitiesBySession
     {
@@ -41,7 +41,7 @@ namespace CYNENIA.Business.Reports
             DateTime sessionstart = new DateTime();
             int total = 0;
             int terminal = 0;
-            int remote = 0;
+            int disconnected = 0;
             int idle = 0;
             string username = "";
             string sessionname = "";
@@ -60,27 +60,27 @@ namespace CYNENIA.Business.Reports
                             // The session built so far is written out before its totals are reset
                             // for the new one.
                             if (sameday)
-                                sessionReport.AddActivitiesBySessionReportRow(Dates.TimeValue(sessionstart), Dates.TimeValue(sessionend), Time.SecondsToString(total), Time.SecondsToString(terminal), Time.SecondsToString(remote), Time.SecondsToString(idle), sessionstart, sessionend,username);
+                                sessionReport.AddActivitiesBySessionReportRow(Dates.TimeValue(sessionstart), Dates.TimeValue(sessionend), Time.SecondsToString(total), Time.SecondsToString(terminal), Time.SecondsToString(idle), Time.SecondsToString(disconnected), sessionstart, sessionend,username);
                             else
-                                sessionReport.AddActivitiesBySessionReportRow(sessionstart.ToString(), sessionend.ToString(), Time.SecondsToString(total), Time.SecondsToString(terminal), Time.SecondsToString(remote), Time.SecondsToString(idle), sessionstart, sessionend, username);
+                                sessionReport.AddActivitiesBySessionReportRow(sessionstart.ToString(), sessionend.ToString(), Time.SecondsToString(total), Time.SecondsToString(terminal), Time.SecondsToString(idle), Time.SecondsToString(disconnected), sessionstart, sessionend, username);
                         }
                         //New sesion
                         sessionstart = activitiesbysession[i].StartedOn;
                         sessionend = activitiesbysession[i].EndedOn;
                         username = activitiesbysession[i].Username;
                         sessionname = activitiesbysession[i].SessionName;
-                        // Total counts every activity type, so it can exceed terminal plus remote
-                        // plus idle when other types occur.
+                        // Total counts every activity type, so it can exceed terminal plus idle
+                        // plus disconnected when remote control occurs.
                         total = activitiesbysession[i].TimeSpent;
                         
                         terminal = 0;
-                        remote = 0;
+                        disconnected = 0;
                         idle = 0;
 
                         if (activitiesbysession[i].ActivityTypeID == (int)ActivityTypes.ActivityType.Terminal)
                             terminal = activitiesbysession[i].TimeSpent;
-                        else if (activitiesbysession[i].ActivityTypeID == (int)ActivityTypes.ActivityType.Remote)
-                            remote = activitiesbysession[i].TimeSpent;
+                        else if (activitiesbysession[i].ActivityTypeID == (int)ActivityTypes.ActivityType.Disconnected)
+                            disconnected = activitiesbysession[i].TimeSpent;
                         else if (activitiesbysession[i].ActivityTypeID == (int)ActivityTypes.ActivityType.Idle)
                             idle = activitiesbysession[i].TimeSpent;
                     }
@@ -92,8 +92,8 @@ namespace CYNENIA.Business.Reports
                         
                         if (activitiesbysession[i].ActivityTypeID == (int)ActivityTypes.ActivityType.Terminal)
                             terminal += activitiesbysession[i].TimeSpent;
-                        else if (activitiesbysession[i].ActivityTypeID == (int)ActivityTypes.ActivityType.Remote)
-                            remote += activitiesbysession[i].TimeSpent;
+                        else if (activitiesbysession[i].ActivityTypeID == (int)ActivityTypes.ActivityType.Disconnected)
+                            disconnected += activitiesbysession[i].TimeSpent;
                         else if (activitiesbysession[i].ActivityTypeID == (int)ActivityTypes.ActivityType.Idle)
                             idle += activitiesbysession[i].TimeSpent;
                     }
@@ -102,9 +102,9 @@ namespace CYNENIA.Business.Reports
                 // The last session has no following row to trigger it, so it is written after the
                 // loop.
                 if (sameday)
-                    sessionReport.AddActivitiesBySessionReportRow(Dates.TimeValue(sessionstart), Dates.TimeValue(sessionend), Time.SecondsToString(total), Time.SecondsToString(terminal), Time.SecondsToString(remote), Time.SecondsToString(idle), sessionstart, sessionend, username);
+                    sessionReport.AddActivitiesBySessionReportRow(Dates.TimeValue(sessionstart), Dates.TimeValue(sessionend), Time.SecondsToString(total), Time.SecondsToString(terminal), Time.SecondsToString(idle), Time.SecondsToString(disconnected), sessionstart, sessionend, username);
                 else
-                    sessionReport.AddActivitiesBySessionReportRow(sessionstart.ToString(), sessionend.ToString(), Time.SecondsToString(total), Time.SecondsToString(terminal), Time.SecondsToString(remote), Time.SecondsToString(idle), sessionstart, sessionend, username);
+                    sessionReport.AddActivitiesBySessionReportRow(sessionstart.ToString(), sessionend.ToString(), Time.SecondsToString(total), Time.SecondsToString(terminal), Time.SecondsToString(idle), Time.SecondsToString(disconnected), sessionstart, sessionend, username);
 
 
                 return sessionReport;

@@ -117,7 +117,7 @@ namespace CYNENIA.Business.Reports
         int _rangeSize;
         /// <summary>
         /// This variable determines whether we are working with daily calculations, or hourly calculations
-        /// It can have the values of UserSummaryType.Day of UserSummaryType.Hour. the method works only with those
+        /// It can have the values of UserSummaryType.Days of UserSummaryType.Hour. the method works only with those
         /// two values, because it is meant to resolve to the individual hour, and the individual day, levels of detail
         /// of calculating userdata.
         /// </summary>
@@ -139,9 +139,8 @@ namespace CYNENIA.Business.Reports
 			// so that we can instantiate the new arrays to the proper size
 			_rangeSize=_timeStart.Day - _timeStart.Day + 1;
 
-            // Sets the daily type, but _rangeSize is always 1 here because the start day is
-            // subtracted from itself.
-            _type = UserSummaryType.Day;
+            // Without an end time the collection covers the one day of the start time.
+            _type = UserSummaryType.Days;
             FillInitialValues();
 
             _businessOnly = false;
@@ -150,9 +149,8 @@ namespace CYNENIA.Business.Reports
         {
             _timeStart = StartTimeToSet;
             _timeEnd = EndTimeToSet;
-            // Uses day-of-month only. A range that crosses a month boundary gives a wrong or
-            // negative size.
-            _rangeSize = _timeEnd.Day - _timeStart.Day + 1;
+            // Whole days from the start date to the end date, both included.
+            _rangeSize = (_timeEnd.Date - _timeStart.Date).Days + 1;
             _type = UserSummaryType;
             _businessOnly = false;
             FillInitialValues();
@@ -168,11 +166,10 @@ namespace CYNENIA.Business.Reports
         /// <param name="ActivCol"></param>
         public void Add(DateTime CurrentTime,ActivityCollection ActivCol)
         {
-            if(_type == UserSummaryType.Day)
+            if(_type == UserSummaryType.Days)
             {
-                // Day-of-month offset from the start, so it has the same limit at month
-                // boundaries.
-                _currentDayIndex = CurrentTime.Day - _timeStart.Day;
+                // Days since the start date.
+                _currentDayIndex = (CurrentTime.Date - _timeStart.Date).Days;
 
                 AssignDayData(ActivCol, ref _activeDistribution,
                         ref _idleDistribution, ref _notPresentDistribution, ref _totalActiveDistribution, _currentDayIndex,
@@ -223,7 +220,7 @@ namespace CYNENIA.Business.Reports
         public virtual string ToString()
         {
             //using the default argument for days //
-            return ToString(UserSummaryType.Day);
+            return ToString(UserSummaryType.Days);
         }
 
 
@@ -257,11 +254,30 @@ namespace CYNENIA.Business.Reports
             // running total of the variables, so that at the end of 
             // the call, we've effectively got our sums for subsequent times
 
-            string output;
-			// Calls back into ToString(Type), which calls this method again, so this recursion
-			// never terminates.
-			output=ToString(Type);
-			sbReturn.Append(output);
+            // One line a list, named first, then its seconds for each consecutive day or hour and
+            // the accumulated total last. Asking an hourly collection for days sums each 24 hours.
+            int slotSize = (_type == UserSummaryType.Hour && Type == UserSummaryType.Days) ? 24 : 1;
+            ArrayList[] lists = { _activeDistribution, _idleDistribution, _notPresentDistribution, _totalActiveDistribution,
+                                  _activeDistributionConsole, _idleDistributionConsole, _notPresentDistributionConsole,
+                                  _activeDistributionRdp, _idleDistributionRdp, _notPresentDistributionRdp,
+                                  _activeDistributionIca, _idleDistributionIca, _notPresentDistributionIca };
+            string[] names = { "Active", "Idle", "NotPresent", "TotalActive", "ActiveConsole", "IdleConsole", "NotPresentConsole",
+                               "ActiveRdp", "IdleRdp", "NotPresentRdp", "ActiveIca", "IdleIca", "NotPresentIca" };
+
+            for (int l = 0; l < lists.Length; l++)
+            {
+                int total = 0;
+                sbReturn.Append(names[l]);
+                for (int i = 0; i < lists[l].Count; i += slotSize)
+                {
+                    int slot = 0;
+                    for (int j = i; j < i + slotSize; j++)
+                        slot += (int)lists[l][j];
+                    total += slot;
+                    sbReturn.Append(Separator + slot);
+                }
+                sbReturn.Append(Separator + total + Environment.NewLine);
+            }
 
 			return sbReturn.ToString();
 		}
@@ -274,9 +290,8 @@ namespace CYNENIA.Business.Reports
         private void FillInitialValues()
         {
             int defaultCapacity;
-            // The capacity is computed but not used; the lists start empty, so indexing them
-            // throws until elements are added.
-            if (_type == UserSummaryType.Day)
+            // Each list starts with a zero for every day, or for every hour of every day.
+            if (_type == UserSummaryType.Days)
             {
                 defaultCapacity = _rangeSize;
             }
@@ -285,19 +300,19 @@ namespace CYNENIA.Business.Reports
                 defaultCapacity = 24 * _rangeSize;
             }
 
-            _activeDistribution = new ArrayList();
-            _idleDistribution = new ArrayList();
-            _notPresentDistribution = new ArrayList();
-            _totalActiveDistribution = new ArrayList();
-            _activeDistributionConsole = new ArrayList();
-            _idleDistributionConsole = new ArrayList();
-            _notPresentDistributionConsole = new ArrayList();
-            _activeDistributionRdp = new ArrayList();
-            _idleDistributionRdp = new ArrayList();
-            _notPresentDistributionRdp = new ArrayList();
-            _activeDistributionIca = new ArrayList();
-            _idleDistributionIca = new ArrayList();
-            _notPresentDistributionIca = new ArrayList();
+            _activeDistribution = new ArrayList(new int[defaultCapacity]);
+            _idleDistribution = new ArrayList(new int[defaultCapacity]);
+            _notPresentDistribution = new ArrayList(new int[defaultCapacity]);
+            _totalActiveDistribution = new ArrayList(new int[defaultCapacity]);
+            _activeDistributionConsole = new ArrayList(new int[defaultCapacity]);
+            _idleDistributionConsole = new ArrayList(new int[defaultCapacity]);
+            _notPresentDistributionConsole = new ArrayList(new int[defaultCapacity]);
+            _activeDistributionRdp = new ArrayList(new int[defaultCapacity]);
+            _idleDistributionRdp = new ArrayList(new int[defaultCapacity]);
+            _notPresentDistributionRdp = new ArrayList(new int[defaultCapacity]);
+            _activeDistributionIca = new ArrayList(new int[defaultCapacity]);
+            _idleDistributionIca = new ArrayList(new int[defaultCapacity]);
+            _notPresentDistributionIca = new ArrayList(new int[defaultCapacity]);
         }
 
         /// <summary>

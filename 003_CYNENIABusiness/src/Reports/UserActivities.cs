@@ -54,7 +54,9 @@ namespace CYNENIA.Business.Reports
                                                 rowActivity.StartedOn,
                                                 rowActivity.EndedOn,
                                                 rowActivity.StartedOn.Hour,
-                                                rowActivity.EndedOn.Hour);
+                                                // A row that ends on a later day, such as one closed at
+                                                // midnight, runs to the end of its first day (hour 24).
+                                                rowActivity.EndedOn.Date > rowActivity.StartedOn.Date ? 24 : rowActivity.EndedOn.Hour);
          }
 
          TerminalServicesAnalytics.UserActivitiesRow[] rows;

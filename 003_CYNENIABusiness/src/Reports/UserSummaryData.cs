@@ -51,11 +51,14 @@ namespace CYNENIA.Business.Reports
             var userActivities = Activities.GetUserActivitesInRange(UserID, DataStartTime, DataEndTime, false);
             ActivityCollection userActivityCollection = 
                 new ActivityCollection(userActivities);
-            // Throws if the user has no activities in the range. All activities are added to the
+            // A user with no activities in the range adds nothing. All activities are added to the
             // bucket of the first activity's start time.
-            DateTime startTime = ((CYNENIA.Business.Data.TerminalServicesLog.ActivitiesRow)userActivities[0]).StartedOn;
-            _data.Add(startTime, userActivityCollection);
-            _bodyData.Add(startTime, userActivityCollection);
+            if (userActivities.Count > 0)
+            {
+                DateTime startTime = ((CYNENIA.Business.Data.TerminalServicesLog.ActivitiesRow)userActivities[0]).StartedOn;
+                _data.Add(startTime, userActivityCollection);
+                _bodyData.Add(startTime, userActivityCollection);
+            }
 
         }
         #endregion

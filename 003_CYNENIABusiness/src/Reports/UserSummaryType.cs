@@ -6,11 +6,11 @@ namespace CYNENIA.Business.Reports
     public enum UserSummaryType
     {
         /// <summary>
-        /// Hour and Day are the levels that HourDataCollection works with.
+        /// Hour and Days are the levels that HourDataCollection works with.
         /// </summary>
         Automatic = 0,
         Hour = 1,
-        Day = 2,
+        Days = 2,
         Week = 3,
         Month = 4
     }

@@ -27,6 +27,14 @@ namespace CYNENIA.Business.Utilites
             }
             return LicenseStatus.InTrial;
         }
+
+        /// <summary>
+        /// Days left in the trial, 0 once it has run out.
+        /// </summary>
+        public static int RemainingNumberOfDaysForTrial
+        {
+            get { return LicenseState.RemainingTrialDays(); }
+        }
     }
 
     /// <summary>

@@ -99,13 +99,13 @@ namespace C1.Win.C1Spell
 
 			// IF CAN NOT OPEN T/T FILE [Read]
             if (!System.IO.File.Exists(filePath) && !lfcretable) {
-                return FileStatus.C1FS_FILE_NOT_EXIST;
+                return FileStatus.NotFound;
             }
 
 			// Open File Operator
             try {
                 // Any exception from the FileStream constructor, whether sharing, access or path,
-                // is reported only as C1FS_FILE_OPEN_FAIL.
+                // is reported only as Skipped.
                 fileStream = new System.IO.FileStream(filePath, A_0, A_1, A_2);
             } catch {
                 // If a reopen fails, fileStream still holds the earlier stream, so that one is
@@ -114,12 +114,12 @@ namespace C1.Win.C1Spell
                     fileStream.Close();
                 }
 
-                return FileStatus.C1FS_FILE_OPEN_FAIL;
+                return FileStatus.Skipped;
             }
 
 			// Reader/Writer Creation Check
             if (!createReaders) {
-                return FileStatus.C1FS_FILE_OPEN_SUCCESS;
+                return FileStatus.Found;
             }
 
 			// Make R/W Object 
@@ -144,14 +144,14 @@ namespace C1.Win.C1Spell
                     break;
             }
 
-            return FileStatus.C1FS_FILE_OPEN_SUCCESS;
+            return FileStatus.Found;
 		}
 
 		// Open File [Read]
         public FileStatus OpenForRead(bool A_0)
         {
             this.createReaders = A_0;
-            // Open mode with Read access: a missing file gives C1FS_FILE_NOT_EXIST.
+            // Open mode with Read access: a missing file gives NotFound.
             return this.Open(System.IO.FileMode.Open, System.IO.FileAccess.Read, System.IO.FileShare.Read);
 		}
 

@@ -11,15 +11,15 @@ namespace C1.Win.C1Spell
 	/// </summary>
 	internal enum BinaryValueKind
 	{
-		CheckCase,
-        IgnoreNumbers,
-        IgnoreUpper,
-        IgnoreUrls,
-        IgnoreEmails,
-        AllowCompound,
-        CheckRepeated,
-        SuggestFast,
-        SuggestFull,
-        UserDictionaryOnly
+		C1FT_BOOLEAN,
+        C1FT_INT,
+        C1FT_LONG,
+        C1FT_SHORT,
+        C1FT_FLOAT,
+        C1FT_DOUBLE,
+        C1FT_BYTE,
+        C1FT_CHAR,
+        C1FT_BYTE_ARR,
+        C1FT_CHAR_ARR
     }
 }

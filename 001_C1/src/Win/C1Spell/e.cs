@@ -175,8 +175,8 @@ namespace C1.Win.C1Spell
             for (; A_0[ni] != ' ' && A_0[ni] != ',' && A_0[ni] != '.' && A_0[ni] != '?' && ni < A_0.Length - 1; ni++) ;
 
             // When no separator is found the loop stops on the last index, and this takes in the
-            // final char. Example: "cat" gives ni 2, then 3.
-            if (ni == A_0.Length - 1) ni++;
+            // final char. Example: "cat" gives ni 2, then 3; "cold." stops on the '.' and keeps ni.
+            if (ni == A_0.Length - 1 && " ,.?".IndexOf(A_0[ni]) < 0) ni++;
 
             return A_0.Substring(0, ni).Trim();
         }

@@ -10,6 +10,7 @@ using System.IO;
 using System.Windows.Forms;
 using System.Drawing;
 using System.Runtime.InteropServices;
+using C1.Win.Licensing;
 
 namespace C1.Win.C1Thesaurus
 {
@@ -114,7 +115,7 @@ namespace C1.Win.C1Thesaurus
 
 		/// <summary>
 		/// The thesaurus file is closed only on explicit disposal, while the license is disposed on
-		/// every path.
+		/// every path; it is null when the constructor was refused one and the finalizer runs.
 		/// </summary>
 		protected override void Dispose( bool disposing )
 		{
@@ -130,7 +131,10 @@ namespace C1.Win.C1Thesaurus
 					MainThes = null;
 				}
 			}
-			LicenseThesaurus.Dispose();
+			if( LicenseThesaurus != null )
+			{
+				LicenseThesaurus.Dispose();
+			}
 			base.Dispose( disposing );
 		}
 		
@@ -145,7 +149,7 @@ namespace C1.Win.C1Thesaurus
 		{
 			return callingAssembly;
 		}
-		Assembly  IAssemblyProvider.a()
+		Assembly  IAssemblyProvider.GetAssembly()
 		{
 			return this.GetCallingAssembly ();
 		}
@@ -450,7 +454,7 @@ namespace C1.Win.C1Thesaurus
 			C1.Win.C1Spell.FileStatus status = MainThes.OpenAndValidate();
 			// Only a failed open is treated as unavailable; any other status counts as a valid
 			// file.
-			if( status == C1.Win.C1Spell.FileStatus.b || status == C1.Win.C1Spell.FileStatus.c )
+			if( status == C1.Win.C1Spell.FileStatus.NotFound || status == C1.Win.C1Spell.FileStatus.Skipped )
 			{		
 				ThesFileAvailable = false;
 				return false;
@@ -529,14 +533,14 @@ namespace C1.Win.C1Thesaurus
 			else
 			{
 				// Can be null when the entry fails to load; the dialog then shows the no-synonyms
-				// text, but synonymCount is read from the null collection first.
+				// text and synonymCount stays 0.
 				foundSynonyms = MainThes.GetSynonyms( Word );
-				synonymCount = foundSynonyms.Count;
+				synonymCount = foundSynonyms != null ? foundSynonyms.Count : 0;
 			}			
 		
 			// Without a dialog, no replacement is chosen and Complete is not raised, so the caller
 			// reads Synonyms.
-			if ( this.AutomaticDialog == AutomaticDialogEnum.None )
+			if ( this.AutomaticDialog == AutomaticDialogEnum.NoDialog )
 			{
 				return;
 			}
@@ -847,19 +851,19 @@ namespace C1.Win.C1Thesaurus
 			{
 				case ErrorTypeEnum.CanNotFindFile:
 					lastError = ErrorTypeEnum.CanNotFindFile;
-					e.ErrorDesc = C1.Util.Localization.d.a( "Thesaurus file not found." );
+					e.ErrorDesc = C1.Util.Localization.Localizer.GetString( "Thesaurus file not found." );
 					break;
 				case ErrorTypeEnum.CanNotOpenFile:	
 					lastError = ErrorTypeEnum.CanNotOpenFile;
-					e.ErrorDesc = C1.Util.Localization.d.a( "Cannot open thesaurus file." );
+					e.ErrorDesc = C1.Util.Localization.Localizer.GetString( "Cannot open thesaurus file." );
 					break;
 				case ErrorTypeEnum.WrongFileVersion:
 					lastError = ErrorTypeEnum.WrongFileVersion;
-					e.ErrorDesc = C1.Util.Localization.d.a( "Wrong thesaurus version." );
+					e.ErrorDesc = C1.Util.Localization.Localizer.GetString( "Wrong thesaurus version." );
 					break;
 				case ErrorTypeEnum.InvalidFile:
 					lastError = ErrorTypeEnum.InvalidFile;
-					e.ErrorDesc = C1.Util.Localization.d.a( "Invalid thesaurus file." );
+					e.ErrorDesc = C1.Util.Localization.Localizer.GetString( "Invalid thesaurus file." );
 					break;
 			}
 			// Error types not listed above are passed on with their own description, and lastError

@@ -26,7 +26,7 @@ namespace C1.Win.C1Thesaurus
 			componentAssembly = Assembly.GetAssembly( component.GetType() );
 			// The verb caption goes through the same localization lookup as the other texts of the
 			// component.
-			this.Verbs.Add( new DesignerVerb( C1.Util.Localization.d.a("About VelteNor C1Thesaurus..."), new EventHandler( this.ShowAbout) ) );
+			this.Verbs.Add( new DesignerVerb( C1.Util.Localization.Localizer.GetString("About VelteNor C1Thesaurus..."), new EventHandler( this.ShowAbout) ) );
 		}
 	}
 }

@@ -16,7 +16,7 @@ namespace C1.Win.C1Thesaurus
 		/// English "no synonyms" text goes through the localization lookup, while the Spanish,
 		/// German and French texts are the fixed constants below.
 		/// </summary>
-		private string noSynonymsText = C1.Util.Localization.d.a("(No Synonyms)");
+		private string noSynonymsText = C1.Util.Localization.Localizer.GetString("(No Synonyms)");
 		private System.Windows.Forms.Label labelLookedUp;
 		private System.Windows.Forms.Label labelChangeTo;
 		private System.Windows.Forms.Label labelSynonyms;
@@ -289,7 +289,7 @@ namespace C1.Win.C1Thesaurus
 				{
 					// With no dialog language nothing is added, though SearchWord never opens the
 					// dialog in that mode.
-					case AutomaticDialogEnum.None:							
+					case AutomaticDialogEnum.NoDialog:							
 						break;
 					case AutomaticDialogEnum.EnglishDialog:							
 						this.listSynonyms.Items.Add( noSynonymsText );
@@ -337,7 +337,7 @@ namespace C1.Win.C1Thesaurus
 		{
 			switch( thesaurus.AutomaticDialog )
 			{
-				case AutomaticDialogEnum.None:
+				case AutomaticDialogEnum.NoDialog:
 					break;
 				case AutomaticDialogEnum.SpanishDialog:
 					this.labelLookedUp.Text = "&Buscar por:";

@@ -161,8 +161,8 @@ namespace C1.Win.C1Thesaurus
                 long readBufLen = 0;
                 string strBuf = "";
 
-                // Reads a fixed 50 bytes (MaxWordLength) and leaves it to BytesToText to cut the
-                // word out of the buffer.
+                // Reads a fixed 50 bytes (MaxWordLength); BytesToText stops at the word's zero
+                // byte.
                 readBuf = A_0.ReadRawBytesAt(rootPos, 50, out readBufLen);
 
 				// 데이타가 제대로 들어갔나 검사...

@@ -33,13 +33,13 @@ namespace C1.Win.C1Thesaurus
 		public C1.Win.C1Spell.FileStatus OpenAndValidate()
 		{
 			C1.Win.C1Spell.FileStatus status = base.OpenForRead( true );
-			if ( status == C1.Win.C1Spell.FileStatus.b )
+			if ( status == C1.Win.C1Spell.FileStatus.NotFound )
 			{
 				ThesErrorEventArgs eArge = new ThesErrorEventArgs( ErrorTypeEnum.CanNotFindFile, "" );
 				this.RaiseThesError( eArge );
 				return status;
 			}
-			if ( status == C1.Win.C1Spell.FileStatus.c )
+			if ( status == C1.Win.C1Spell.FileStatus.Skipped )
 			{
 				ThesErrorEventArgs eArge = new ThesErrorEventArgs( ErrorTypeEnum.CanNotOpenFile, "" );
 				this.RaiseThesError( eArge );
@@ -52,7 +52,7 @@ namespace C1.Win.C1Thesaurus
 				return status;
 			}
 			this.valid = false;
-			return C1.Win.C1Spell.FileStatus.c;
+			return C1.Win.C1Spell.FileStatus.Skipped;
 		}
 
 		public bool IsValid()
@@ -266,7 +266,7 @@ namespace C1.Win.C1Thesaurus
 		internal string BytesToText( byte[] bytes )
 		{
 			string text = "";
-			for ( int i = 0; i < bytes.Length; i++ )
+			for ( int i = 0; i < bytes.Length && bytes[i] != 0; i++ )
 			{
 				text += ((char) bytes[i]).ToString( CultureInfo.InvariantCulture );
 			}
