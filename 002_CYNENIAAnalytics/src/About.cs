@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using System.Reflection;
 using System.Windows.Forms;
 
 namespace CYNENIA.Analytics
@@ -18,13 +19,10 @@ namespace CYNENIA.Analytics
         {
             InitializeComponent();
 
-            this.productLabel.Text = Application.ProductName;
-            this.versionLabel.Text = "Version " + Application.ProductVersion;
-            object[] copyright = typeof(About).Assembly.GetCustomAttributes(typeof(System.Reflection.AssemblyCopyrightAttribute), false);
-            if (copyright.Length > 0)
-            {
-                this.copyrightLabel.Text = ((System.Reflection.AssemblyCopyrightAttribute)copyright[0]).Copyright;
-            }
+            Assembly assembly = typeof(About).Assembly;
+            this.productLabel.Text = ((AssemblyProductAttribute)assembly.GetCustomAttributes(typeof(AssemblyProductAttribute), false)[0]).Product;
+            this.versionLabel.Text = "Version " + assembly.GetName().Version;
+            this.copyrightLabel.Text = ((AssemblyCopyrightAttribute)assembly.GetCustomAttributes(typeof(AssemblyCopyrightAttribute), false)[0]).Copyright;
         }
 
         private void InitializeComponent()

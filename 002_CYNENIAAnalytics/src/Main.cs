@@ -1238,6 +1238,15 @@ namespace CYNENIA.Analytics
                     this._usersComboBox.SelectedIndexChanged += new EventHandler(usersComboBox_SelectedIndexChanged);
                 }
             }
+
+            // Mono's ComboBox drops its selection when the bound users table gains or loses a row,
+            // while the binding's position keeps it; the selection is taken back from there.
+            if (this._usersComboBox.SelectedIndex == -1)
+            {
+                this._usersComboBox.SelectedIndexChanged -= new EventHandler(usersComboBox_SelectedIndexChanged);
+                this._usersComboBox.SelectedIndex = this._usersComboBox.BindingContext[this._users].Position;
+                this._usersComboBox.SelectedIndexChanged += new EventHandler(usersComboBox_SelectedIndexChanged);
+            }
         }
 
         /// <summary>
@@ -1892,9 +1901,9 @@ namespace CYNENIA.Analytics
                 }
                 if (datatable.Rows.Count > 0)
                 {
+                    this._mainChart = new CYNENIAChart(datatable);
                     this.CreateGrid(datatable);
 
-                    this._mainChart = new CYNENIAChart(datatable);
                     this.AddToPanel(this._p11, this._mainChart);
                     this.SetReportState(ReportState.Normal);
                 }
@@ -2212,9 +2221,9 @@ namespace CYNENIA.Analytics
 
             if (data.Count > 0)
             {
+                this._mainChart = new CYNENIAChart(data);
                 this.CreateGrid(data);
 
-                this._mainChart = new CYNENIAChart(data);
                 this.AddToPanel(this._p11, this._mainChart);
 
                 this.SetReportState(ReportState.Normal);
@@ -2292,9 +2301,9 @@ namespace CYNENIA.Analytics
 
             if (data.Count > 0)
             {
+                this._mainChart = new CYNENIAChart(data);
                 this.CreateGrid(data);
 
-                this._mainChart = new CYNENIAChart(data);
                 this.AddToPanel(this._p11, this._mainChart);
 
                 this.SetReportState(ReportState.Normal);

@@ -48,7 +48,7 @@ namespace CYNENIA.Analytics
             Label.AutoSize = true;
             Label.Location = new Point(12, 16 + Row * 30);
             Label.Text = Text;
-            Value.Location = new Point(230, 14 + Row * 30);
+            Value.Location = new Point(250, 14 + Row * 30);
             Value.Size = new Size(70, 20);
             Value.Minimum = 0;
             Value.Maximum = Maximum;
@@ -69,6 +69,10 @@ namespace CYNENIA.Analytics
             this.okButton = new System.Windows.Forms.Button();
             this.cancelButton = new System.Windows.Forms.Button();
             this.SuspendLayout();
+            this.intervalNumericUpDown.Name = "intervalNumericUpDown";
+            this.refreshIntervalNumericUpDown.Name = "refreshIntervalNumericUpDown";
+            this.workingHoursStartNumericUpDown.Name = "workingHoursStartNumericUpDown";
+            this.workingHoursEndNumericUpDown.Name = "workingHoursEndNumericUpDown";
             this.AddRow(this.intervalLabel, "Sampling interval (seconds):", this.intervalNumericUpDown, 0, 86400);
             this.AddRow(this.refreshIntervalLabel, "Dashboard refresh interval (seconds):", this.refreshIntervalNumericUpDown, 1, 86400);
             this.AddRow(this.workingHoursStartLabel, "Working hours start (hour):", this.workingHoursStartNumericUpDown, 2, 24);
@@ -78,7 +82,7 @@ namespace CYNENIA.Analytics
             // 
             // okButton
             // 
-            this.okButton.Location = new System.Drawing.Point(144, 136);
+            this.okButton.Location = new System.Drawing.Point(164, 136);
             this.okButton.Name = "okButton";
             this.okButton.Size = new System.Drawing.Size(75, 23);
             this.okButton.Text = "OK";
@@ -87,7 +91,7 @@ namespace CYNENIA.Analytics
             // cancelButton
             // 
             this.cancelButton.DialogResult = System.Windows.Forms.DialogResult.Cancel;
-            this.cancelButton.Location = new System.Drawing.Point(225, 136);
+            this.cancelButton.Location = new System.Drawing.Point(245, 136);
             this.cancelButton.Name = "cancelButton";
             this.cancelButton.Size = new System.Drawing.Size(75, 23);
             this.cancelButton.Text = "Cancel";
@@ -96,7 +100,7 @@ namespace CYNENIA.Analytics
             // 
             this.AcceptButton = this.okButton;
             this.CancelButton = this.cancelButton;
-            this.ClientSize = new System.Drawing.Size(316, 172);
+            this.ClientSize = new System.Drawing.Size(336, 172);
             this.Controls.Add(this.okButton);
             this.Controls.Add(this.cancelButton);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
