@@ -2,7 +2,6 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using CYNENIA.Business.Data;
-using Infralution.Licensing;
 
 namespace CYNENIA.Analytics
 {
@@ -26,7 +25,7 @@ namespace CYNENIA.Analytics
 
         private void registerButton_Click(object sender, EventArgs e)
         {
-            if (LicenseState.Activate(this.keyTextBox.Text))
+            if (CYNENIA.Business.Utilites.License.Activate(this.keyTextBox.Text))
             {
                 Options.SetOption(Options.OptionID.LicenseCompany, this.companyTextBox.Text);
                 this.DialogResult = DialogResult.OK;

@@ -35,6 +35,14 @@ namespace CYNENIA.Business.Utilites
         {
             get { return LicenseState.RemainingTrialDays(); }
         }
+
+        /// <summary>
+        /// Tries to activate the product with the given licence key; true when it was accepted.
+        /// </summary>
+        public static bool Activate(string LicenseKey)
+        {
+            return LicenseState.Activate(LicenseKey);
+        }
     }
 
     /// <summary>
