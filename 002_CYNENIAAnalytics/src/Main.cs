@@ -1793,8 +1793,8 @@ namespace CYNENIA.Analytics
                 }
 
                 // Re-reading the users on every pass lets users logged since start-up appear in
-                // the filter.
-                this.InitializeUsersFilter();
+                // the filter. The filter is a control, so it is rebound on the window's thread.
+                this.Invoke(new MethodInvoker(this.InitializeUsersFilter));
 
                 Thread.Sleep(Options.GetInterval());
             }
