@@ -1,8 +1,6 @@
 using System;
-using System.Data.Common;
-using System.Data.SqlClient;
-using System.Data.SqlServerCe;
-using CYNENIA.Business.Properties;
+using System.Data;
+using CYNENIA.Business.Data.TerminalServicesLogTableAdapters;
 
 namespace CYNENIA.Business.Data
 {
@@ -51,47 +49,14 @@ namespace CYNENIA.Business.Data
 
         public static string GetOption_String(OptionID ID)
         {
-            DbCommand command = CreateCommand("SELECT Value FROM Options WHERE OptionID = @OptionID", ID, null);
-            using (command.Connection)
-            {
-                return Convert.ToString(command.ExecuteScalar());
-            }
+            DataTable option = new DataTable();
+            LogCommand.Fill(option, "SELECT Value FROM Options WHERE OptionID = @OptionID", "@OptionID", (int)ID);
+            return Convert.ToString(option.Rows[0][0]);
         }
 
         public static void SetOption(OptionID ID, string Value)
         {
-            DbCommand command = CreateCommand("UPDATE Options SET Value = @Value WHERE OptionID = @OptionID", ID, Value);
-            using (command.Connection)
-            {
-                command.ExecuteNonQuery();
-            }
-        }
-
-        /// <summary>
-        /// Opens a command on SQL Server Compact or full SQL Server, as the SqlCe setting picks (see
-        /// BaseConnection), with its connection open. Value is given only to write.
-        /// </summary>
-        private static DbCommand CreateCommand(string CommandText, OptionID ID, string Value)
-        {
-            DbCommand command;
-            if (Settings.Default.SqlCe)
-            {
-                SqlCeCommand ceCommand = new SqlCeCommand(CommandText, new SqlCeConnection(Settings.Default.TerminalServicesLogConnectionString));
-                ceCommand.Parameters.Add("@OptionID", (int)ID);
-                if (Value != null)
-                    ceCommand.Parameters.Add("@Value", Value);
-                command = ceCommand;
-            }
-            else
-            {
-                SqlCommand sqlCommand = new SqlCommand(CommandText, new SqlConnection(Settings.Default.TerminalServicesLogConnectionString));
-                sqlCommand.Parameters.AddWithValue("@OptionID", (int)ID);
-                if (Value != null)
-                    sqlCommand.Parameters.AddWithValue("@Value", Value);
-                command = sqlCommand;
-            }
-            command.Connection.Open();
-            return command;
+            LogCommand.Execute("UPDATE Options SET Value = @Value WHERE OptionID = @OptionID", "@Value", Value, "@OptionID", (int)ID);
         }
     }
 }
