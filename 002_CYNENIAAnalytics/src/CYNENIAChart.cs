@@ -149,10 +149,9 @@ namespace CYNENIA.Analytics
 
 		public void UpdateDashboard(DashboardPair[] DashboardPairs)
 		{
-			int MostRecent = DashboardPairs.Length-1;
-			// Only the last pair is checked against the current maximum. Earlier pairs are assumed
-			// to have been checked on earlier calls. An empty array makes this index -1 and
-			// throws.
+			// The newest pair is at index 0 ("0s"), and only it is checked against the current
+			// maximum. Older pairs were checked on earlier calls. An empty array throws.
+			int MostRecent = 0;
 			int NewMax = MaxValue(DashboardPairs[MostRecent].Active,DashboardPairs[MostRecent].Idle);
 			// The Y range only ever grows. A later drop in sessions never shrinks it, so the graph
 			// does not rescale on every tick.
@@ -208,7 +207,7 @@ namespace CYNENIA.Analytics
 			_mainChart.ChartGroups[0].ChartType = Chart2DTypeEnum.Bar;
 			_mainChart.ChartGroups[0].ChartData.SeriesList.RemoveAll();
 			ChartDataSeries s = _mainChart.ChartGroups[0].ChartData.SeriesList.AddNewSeries();
-			s.PointData.Length = Values.Rows.Count;
+			s.PointData.Length = Math.Min(Values.Rows.Count, 10);
 			#endregion
 			AxisX.ValueLabels.Add(0,"");
 			// Bars start at x = 1, and the empty label at 0 blanks the position before the first
@@ -250,7 +249,7 @@ namespace CYNENIA.Analytics
 			_mainChart.ChartGroups[0].ChartType = Chart2DTypeEnum.XYPlot;
 			_mainChart.ChartGroups[0].ChartData.SeriesList.RemoveAll();
 			ChartDataSeries s = _mainChart.ChartGroups[0].ChartData.SeriesList.AddNewSeries();
-			s.PointData.Length = Values.Rows.Count;
+			s.PointData.Length = Math.Min(Values.Rows.Count, 10);
 			#endregion
 			AxisX.ValueLabels.Add(0,"");
 
@@ -291,7 +290,7 @@ namespace CYNENIA.Analytics
 			_mainChart.ChartGroups[0].ChartType = Chart2DTypeEnum.Bar;
 			_mainChart.ChartGroups[0].ChartData.SeriesList.RemoveAll();
 			ChartDataSeries s = _mainChart.ChartGroups[0].ChartData.SeriesList.AddNewSeries();
-			s.PointData.Length = Values.Rows.Count;
+			s.PointData.Length = Math.Min(Values.Rows.Count, 10);
 			#endregion
 
 			for(int i = 0;i < s.PointData.Length && i < 10;i++)

@@ -1001,6 +1001,9 @@ namespace CYNENIA.Analytics
                 case ReportState.Empty:
                     {
                         this.SetErrorReport(ErrorMessage);
+                        // Print and Export must not take the previous report's rows and chart.
+                        this._grid = new DataTable();
+                        this._chart = null;
                 
                         break;
                     }
@@ -1782,19 +1785,26 @@ namespace CYNENIA.Analytics
         {
             while (true)
             {
-                _currentSessions = new CurrentSessions();
-                _runningProcesses = new RunningProcesses();
-                _dashboardQue.Add(this._currentSessions.ActiveSessions, this._currentSessions.IdleSessions);
-
-                if (this._reportType == ReportType.Dashboard)
+                // The sessions are counted here; the fields, the queue and the controls that the
+                // reports also use are changed on the window's thread. BeginInvoke always queues
+                // to that thread; Mono's Invoke runs on this one while the window is being shown.
+                CurrentSessions currentSessions = new CurrentSessions();
+                this.EndInvoke(this.BeginInvoke(new MethodInvoker(delegate
                 {
-                    this._mainChart.UpdateDashboard(_dashboardQue.Values());
-                    this._userDashboard.SetValues(_currentSessions.ActiveSessions, _currentSessions.IdleSessions, _currentSessions.DisconnectedSessions, _runningProcesses.Count);
-                }
+                    _currentSessions = currentSessions;
+                    _runningProcesses = new RunningProcesses();
+                    _dashboardQue.Add(this._currentSessions.ActiveSessions, this._currentSessions.IdleSessions);
 
-                // Re-reading the users on every pass lets users logged since start-up appear in
-                // the filter. The filter is a control, so it is rebound on the window's thread.
-                this.Invoke(new MethodInvoker(this.InitializeUsersFilter));
+                    if (this._reportType == ReportType.Dashboard)
+                    {
+                        this._mainChart.UpdateDashboard(_dashboardQue.Values());
+                        this._userDashboard.SetValues(_currentSessions.ActiveSessions, _currentSessions.IdleSessions, _currentSessions.DisconnectedSessions, _runningProcesses.Count);
+                    }
+
+                    // Re-reading the users on every pass lets users logged since start-up appear in
+                    // the filter.
+                    this.InitializeUsersFilter();
+                })));
 
                 Thread.Sleep(Options.GetInterval());
             }
@@ -2685,8 +2695,8 @@ namespace CYNENIA.Analytics
             // or the Gantt view, gives the warning.
             if (this._grid.Rows.Count > 0)
             {
-                this.saveFileDialog.ShowDialog();
-                this._mainGrid.ExportToExcel(this.saveFileDialog.FileName);
+                if (this.saveFileDialog.ShowDialog() == DialogResult.OK)
+                    this._mainGrid.ExportToExcel(this.saveFileDialog.FileName);
             }
             else
             {

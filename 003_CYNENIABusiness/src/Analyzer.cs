@@ -105,9 +105,7 @@ namespace CYNENIA.Business
         /// <param name="TerminalServerID"></param>
         private void ExtractProcesses(int TerminalServerID, Hashtable ExistingUsers, Hashtable ExistingSessionNames)
         {
-            // lc counts lines across all users and is never reset. Only the first line of the
-            // first user's output is skipped as a header; later users' header lines are parsed as
-            // data.
+            // lc counts the lines of one user's output; its first line, the header, is skipped.
             int lc = 0;
             string strLog;
             Data.Process process = new Data.Process();
@@ -122,6 +120,7 @@ namespace CYNENIA.Business
             foreach(string userName in userNames)
             {
                 StreamReader reader = Utilites.Console.Execute(Utilites.Console.CommandType.Process, userName);
+                lc = 0;
                 while (!reader.EndOfStream)
                 {
                     if (lc != 0)

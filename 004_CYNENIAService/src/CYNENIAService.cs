@@ -68,8 +68,9 @@ namespace CYNENIA.Service
             try
             {
                 // Finishes the work of the analyzer created in the constructor before a new one
-                // replaces it.
-                _analyzer.Deactivate(); // Complete unfinished work
+                // replaces it; there is none when the constructor could not make it.
+                if (_analyzer != null)
+                    _analyzer.Deactivate(); // Complete unfinished work
 
                 // Reinitialize analyzer
                 _analyzer = new Analyzer(AnalyzerMode.Service);

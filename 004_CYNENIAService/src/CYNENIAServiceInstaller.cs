@@ -85,8 +85,10 @@ namespace CYNENIA.Service
         /// </summary>
         private void CYNENIAServiceInstaller_Committed(object sender, InstallEventArgs e)
         {
-            ServiceController sc = new ServiceController("CYNENIAService");
-            sc.Start();
+            using (ServiceController sc = new ServiceController("CYNENIAService"))
+            {
+                sc.Start();
+            }
         }
 
         protected override void Dispose(bool disposing)

@@ -12,6 +12,7 @@ using System.Runtime.InteropServices;
 using System.Threading;
 using System.Windows.Forms;
 using System.Xml;
+using C1.Win.C1Chart;
 using C1.Win.C1Command;
 using C1.Win.C1Schedule;
 using CYNENIA.Analytics;
@@ -285,6 +286,26 @@ namespace Tests.Analytics
             Assert.Contains("Idle sessions 1=1", Chart());
         }
 
+        [Fact]
+        public void DashboardChart_RaisesItsScaleToTheNewestSample()
+        {
+            CYNENIAChart chart = new CYNENIAChart(5, Enumerable.Repeat(new CYNENIA.Business.Utilites.DashboardPair(3, 0), 20).ToArray());
+            chart.UpdateDashboard(Enumerable.Repeat(new CYNENIA.Business.Utilites.DashboardPair(3, 0), 20).ToArray());
+            // The newest sample is the first.
+            chart.UpdateDashboard(new[] { new CYNENIA.Business.Utilites.DashboardPair(10, 0) }.Concat(Enumerable.Repeat(new CYNENIA.Business.Utilites.DashboardPair(3, 0), 19)).ToArray());
+            Assert.True(chart.Chart.ChartArea.AxisY.Max >= 10);
+        }
+
+        [Fact]
+        public void InstancesChart_PlotsTheFirstTenDaysOnly()
+        {
+            TerminalServicesAnalytics.NumberOfProcessInstancesDataTable days = new TerminalServicesAnalytics.NumberOfProcessInstancesDataTable();
+            for (int i = 0; i < 12; i++)
+                days.AddNumberOfProcessInstancesRow(Day1.AddDays(i), i + 1);
+            ChartDataSeries series = new CYNENIAChart(days).Chart.ChartGroups[0].ChartData.SeriesList[0];
+            Assert.Equal(Enumerable.Range(1, 10).Select(i => new PointF(i, i)), Enumerable.Range(0, series.Length).Select(i => (PointF)series.PointData[i]));
+        }
+
         [Theory]
         [InlineData(0, 0, "Active 10=60 19=60|Idle 11=30|Disconnected|Remote control", 24, "9|60|0|0|0")]
         [InlineData(0, 1, "Users 2=2.5", 7, "Monday|02h 30m")]
@@ -374,6 +395,11 @@ namespace Tests.Analytics
 
             Dates(Day1);
             Report(0, 1);
+            // Cancelling the save dialog exports nothing.
+            Menu("File", "Export to Excel...");
+            Click(Dialog<Form>("Save As"), s => All(s).OfType<Button>().First(b => b.Text == "Cancel"));
+            Wait(() => Application.OpenForms.OfType<Form>().Any(f => f.Text == "Save As" && f.Visible) ? null : "");
+
             string file = Path.Combine(Path.GetTempPath(), "export-" + Guid.NewGuid().ToString("N") + ".xls");
             Menu("File", "Export to Excel...");
             Form save = Dialog<Form>("Save As");
@@ -389,6 +415,12 @@ namespace Tests.Analytics
             Assert.Equal(new[] { "Day|Time Spent", "Sunday|00h 00m", "Monday|02h 30m", "Tuesday|00h 00m" }, doc.GetElementsByTagName("Row", ss).Cast<XmlElement>()
                 .Select(r => string.Join("|", r.GetElementsByTagName("Data", ss).Cast<XmlElement>().Select(d => d.InnerText))).Take(4));
             Assert.Equal(8, doc.GetElementsByTagName("Row", ss).Count);
+
+            // A report that turns empty on another day leaves nothing of the day before to export.
+            Report(2, 2);
+            Dates(Day1.AddDays(-7));
+            Menu("File", "Export to Excel...");
+            Ok("Warning");
         }
 
         [Fact]

@@ -118,7 +118,7 @@ namespace Tests.Business
             Activity(1, Monday.AddDays(2).AddHours(9), 7200, false, 1);
             Activity(1, Monday.AddDays(7).AddHours(9), 3600, false, 1);
 
-            TerminalServicesAnalytics.MonthlyActivitesDataTable week = new WeeklyReport().GetActivityByWeekday(Monday, Monday.AddDays(7), -1, -1);
+            TerminalServicesAnalytics.MonthlyActivitesDataTable week = new WeeklyReport().GetActivityByWeekday(Monday, Monday.AddDays(6), -1, -1);
 
             Assert.Equal("Sunday:0 Monday:1.5 Tuesday:0 Wednesday:2 Thursday:0 Friday:0 Saturday:0",
                 string.Join(" ", week.Rows.Cast<TerminalServicesAnalytics.MonthlyActivitesRow>().Select(r => r.Day + ":" + r.Total)));

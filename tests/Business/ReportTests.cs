@@ -72,6 +72,12 @@ namespace Tests.Business
 
             TerminalServicesAnalytics.UserActivitySummaryDataTable all = new UserActivities().GetUserActivities(Day2, Day2End, UserSummaryType.Days);
             Assert.Equal(new float[] { 30, 15, 20, 10 }, new[] { all[0].Active, all[0].RCtrl, all[14].Active, all[15].Idle });
+
+            // 1024 copies of alice's hour from 9: 61440 minutes in one hour of an all-users report.
+            for (int i = 0; i < 10; i++)
+                TestDatabase.Execute("INSERT INTO Activities (UserID, ActivityTypeID, ConnectionTypeID, StartedOn, EndedOn, TimeSpent, InProgess, SessionName, TerminalServerID, WorkingHours, NewSession) " +
+                    "SELECT UserID, ActivityTypeID, ConnectionTypeID, StartedOn, EndedOn, TimeSpent, InProgess, SessionName, TerminalServerID, WorkingHours, NewSession FROM Activities WHERE StartedOn = @p0", Day1.AddHours(9));
+            Assert.Equal(61440, new UserActivities().GetUserActivities(Day1, Day1End, UserSummaryType.Days)[9].Active);
         }
 
         [Fact]
@@ -111,6 +117,10 @@ namespace Tests.Business
             Assert.Equal(7, week.Count);
             Assert.Equal(new object[] { "Sunday", 0f, "Monday", 3.5f, "Tuesday", 1.25f }, new object[] { week[0].Day, week[0].Total, week[1].Day, week[1].Total, week[2].Day, week[2].Total });
             Assert.Equal("03h 30m", week[1].TotalText);
+
+            // Up to Tuesday midnight: the range takes in all of Tuesday.
+            week = new WeeklyReport().GetActivityByWeekday(Day1, Day2, -1, -1);
+            Assert.Equal(new[] { 3.5f, 1.25f }, new[] { week[1].Total, week[2].Total });
         }
 
         [Theory]
@@ -234,14 +244,16 @@ namespace Tests.Business
             // alice over both days (4800 s active, 1800 s idle, 1800 s disconnected, all RDP), put
             // in the bucket of Tuesday 14:00: the 39th of 48 hours.
             HourDataCollection hours = new HourDataCollection(Day1, Day2End, UserSummaryType.Hour);
+            // bob's 3600 s active on Monday, in the bucket of Monday 9:00, stay when Tuesday is added.
+            hours.Add(Day1.AddHours(9), new ActivityCollection(CYNENIA.Business.Data.Activities.GetUserActivitesInRange(2, Day1, Day1End, false)));
             hours.Add(Day2.AddHours(14), new ActivityCollection(CYNENIA.Business.Data.Activities.GetUserActivitesInRange(1, Day1, Day2End, false)));
 
             string[] lines = hours.ToString(UserSummaryType.Hour).Split(new[] { Environment.NewLine }, StringSplitOptions.RemoveEmptyEntries);
             Assert.Equal(13, lines.Length);
-            Assert.Equal(new[] { "Active", "0", "4800", "4800" }, Pick(lines[0], 0, 1 + 37, 1 + 38, 1 + 48));
+            Assert.Equal(new[] { "Active", "3600", "0", "4800", "8400" }, Pick(lines[0], 0, 1 + 9, 1 + 37, 1 + 38, 1 + 48));
             Assert.Equal(new[] { "TotalActive", "6600", "NotPresentRdp", "1800", "ActiveConsole", "0" }, new[] { Pick(lines[3], 0, 39), Pick(lines[9], 0, 39), Pick(lines[4], 0, 39) }.SelectMany(x => x));
 
-            Assert.StartsWith("Active\t0\t4800\t4800" + Environment.NewLine + "Idle\t0\t1800\t1800" + Environment.NewLine, hours.ToString());
+            Assert.StartsWith("Active\t3600\t4800\t8400" + Environment.NewLine + "Idle\t0\t1800\t1800" + Environment.NewLine, hours.ToString());
 
             // A daily range across the end of February: 26 February to 4 March is seven days.
             HourDataCollection days = new HourDataCollection(Day1.AddDays(-5), Day2End, UserSummaryType.Days);

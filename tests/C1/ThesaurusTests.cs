@@ -123,6 +123,43 @@ namespace Tests.Thesaurus
             }
         }
 
+        [Fact]
+        public void DataFileRereadsTextFromWhereItSeeks_AndClosesAReadWriteFile()
+        {
+            File.WriteAllText(path, "one\ntwo\nthree\n");
+            DataFile file = new DataFile(path);
+            Assert.Equal(FileStatus.Found, file.OpenForRead(true));
+            Assert.Equal("one", file.ReadTextLine());
+            Assert.Equal("two", file.ReadTextLine());
+            Assert.Equal("one", file.ReadFirstTextLine());
+            file.SeekText(8);
+            Assert.Equal("three", file.ReadTextLine());
+            file.RewindText();
+            Assert.Equal("one", file.ReadTextLine());
+            file.Close();
+
+            file = new DataFile(path);
+            Assert.Equal(FileStatus.Found, file.OpenForReadWrite(true));
+            file.WriteLine("four");
+            file.Close();
+            Assert.Equal("one\ntwo\nthree\nfour" + Environment.NewLine, File.ReadAllText(path));
+        }
+
+        [Fact]
+        public void DialogPropertyComesBackFromItsText()
+        {
+            TypeConverter converter = TypeDescriptor.GetConverter(typeof(DialogProperty));
+            DialogProperty property = new DialogProperty();
+            property.Title = "Synonyms, antonyms";
+            property.Font = new System.Drawing.Font("Arial", 9.75f, System.Drawing.FontStyle.Bold);
+            property.Location = new System.Drawing.Point(10, 20);
+
+            DialogProperty back = (DialogProperty)converter.ConvertFrom(converter.ConvertToString(property));
+            Assert.Equal("Synonyms, antonyms", back.Title);
+            Assert.Equal(property.Font, back.Font);
+            Assert.Equal(new System.Drawing.Point(10, 20), back.Location);
+        }
+
         [Theory]
         [InlineData("cold.", "cold")]
         [InlineData("  cold day", "cold")]

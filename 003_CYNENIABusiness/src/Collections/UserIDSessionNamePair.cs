@@ -48,6 +48,11 @@ namespace CYNENIA.Business.Collections
       /// <returns>If both the UserIDSessionNamePair are SAME, it will return TRUE, otherwise FALSE</returns>
       public static bool operator ==(UserIDSessionNamePair us1, UserIDSessionNamePair us2)
       {
+         // A null pair equals only another null.
+         if ((object)us1 == null || (object)us2 == null)
+         {
+            return (object)us1 == (object)us2;
+         }
          if (us1._userID == us2._userID && us1._sessionName == us2._sessionName)
          {
             return true;
@@ -63,6 +68,10 @@ namespace CYNENIA.Business.Collections
       /// <returns>If both the UserIDSessionNamePair are NOT SAME, it will return TRUE, otherwise FALSE</returns>
       public static bool operator !=(UserIDSessionNamePair us1, UserIDSessionNamePair us2)
       {
+         if ((object)us1 == null || (object)us2 == null)
+         {
+            return (object)us1 != (object)us2;
+         }
          if (us1._userID != us2._userID || us1._sessionName != us2._sessionName)
          {
             return true;

@@ -8,7 +8,7 @@ using System.Data.SqlServerCe;
 namespace CYNENIA.Business.Reports
 {
     /// <summary>
-    /// Picks SQL Server Compact or full SQL Server once, from the SqlCe setting, and keeps one open
+    /// Picks SQL Server Compact or full SQL Server once, from the SqlCe setting, and keeps one
     /// connection for the life of the object; subclasses build their queries on it.
     /// </summary>
     public class BaseConnection
@@ -34,14 +34,16 @@ namespace CYNENIA.Business.Reports
                 _dataAdapter.SelectCommand = new SqlCommand();
             }
 
-            // The connection is opened here and never closed by this class.
+            // The connection is opened here, so a bad one fails at once, and closed again: each
+            // query opens and closes it.
             if (_sqlConnection.State == ConnectionState.Closed)
                 _sqlConnection.Open();
+            _sqlConnection.Close();
         }
 
         /// <summary>
-        /// Parameters pile up on the one select command, so calling a report method twice on the
-        /// same object adds the same names again.
+        /// Parameters are added to the one select command for the next ExtractData, which clears
+        /// them.
         /// </summary>
         public void AddSelectParameter(String ParameterName, Object Value)
         {
@@ -56,7 +58,14 @@ namespace CYNENIA.Business.Reports
             _dataAdapter.SelectCommand.CommandText = SQLCommand;
             _dataAdapter.SelectCommand.Connection = _sqlConnection;
             DataTable dt = new DataTable();
-            _dataAdapter.Fill(dt);
+            try
+            {
+                _dataAdapter.Fill(dt);
+            }
+            finally
+            {
+                _dataAdapter.SelectCommand.Parameters.Clear();
+            }
             return dt;
         }
     }

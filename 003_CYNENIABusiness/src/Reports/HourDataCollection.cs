@@ -88,9 +88,8 @@ namespace CYNENIA.Business.Reports
         /// </summary>
 		DateTime _timeEnd;
         /// <summary>
-        /// A variable that tracks the current day, so when a the HourDataCollection is used to calculate
-        /// hourly activities in a given day and it reaches a date inconsistantly with the current day, it refreshes 
-        /// hourly arrays to 0 before attempting to write to them.
+        /// A variable that tracks the current day, the day of the last time added when the HourDataCollection
+        /// is used to calculate hourly activities. Each day of the range has its own 24 hourly slots.
         /// </summary>
         DateTime _currentDay;
         /// <summary>
@@ -182,16 +181,14 @@ namespace CYNENIA.Business.Reports
                 // we compare the current day to the day of the passed date time in case this has been called beyond today
                 if (_currentDay != CurrentTime.Date)
                 {
-                    // On the first call, or when the day changes, all hour buckets are zeroed.
-                    // This also discards totals from earlier days of the range.
-                    ClearHourValues();
+                    // Each day has its own hour slots, so the earlier days' totals stay.
                     _currentDay=CurrentTime.Date;
                 }
 
                 //now we calculate the difference between the current tims and the start time in hours //
-				TimeSpan ts=(CurrentTime-_timeStart);
-                // Hours since the start date. For example, 1 day and 3 hours past a start time of
-                // 00:00 gives 24 + 3 = 27.
+				TimeSpan ts=(CurrentTime.Date-_timeStart.Date);
+                // Hours since the start date. For example, 3:00 on the day after the start date
+                // gives 24 + 3 = 27, whatever the start time of day.
                 _currentDayIndex = ts.Days * 24 + CurrentTime.Hour;
 
                 AssignDayData(ActivCol, ref _activeDistribution,

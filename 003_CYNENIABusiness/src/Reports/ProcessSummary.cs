@@ -73,7 +73,7 @@ namespace CYNENIA.Business.Reports
                else
                {
                   // Calculate new average time spent
-                  float tempAvgTimeSpent = _processSummaryDetailed[i].TimeSpent / _processSummaryDetailed[i].NumberOfInstances;
+                  float tempAvgTimeSpent = (float)_processSummaryDetailed[i].TimeSpent / _processSummaryDetailed[i].NumberOfInstances;
                   float avgTimeSpent_1, avgTimeSpent_2;
                   if (_processSummaryDetailed[i].ActivityTypeID == 1)
                   {
@@ -96,7 +96,7 @@ namespace CYNENIA.Business.Reports
             {
                // This is the last row
                //Calculate new average time spent
-               float tempAvgTimeSpent = _processSummaryDetailed[i].TimeSpent / _processSummaryDetailed[i].NumberOfInstances;
+               float tempAvgTimeSpent = (float)_processSummaryDetailed[i].TimeSpent / _processSummaryDetailed[i].NumberOfInstances;
                float avgTimeSpent_1, avgTimeSpent_2;
                if (_processSummaryDetailed[i].ActivityTypeID == 1)
                {

@@ -64,7 +64,8 @@ namespace CYNENIA.Business.Reports
                                 new TerminalServicesAnalytics.UserActivitySummaryDataTable();
          for (short currentHour = 0; currentHour < 24; currentHour++)
          {
-            short minutesIdle = 0, minutesActive = 0, minutesKeyBoard = 0, minutesMouse = 0, minutesSpent = 0;
+            // Sums over many rows of one hour can pass a short's range, so they are ints.
+            int minutesIdle = 0, minutesActive = 0, minutesKeyBoard = 0, minutesMouse = 0, minutesSpent = 0;
             rows = (CYNENIA.Business.Data.TerminalServicesAnalytics.UserActivitiesRow[])userActivities.Select("HourStarted <=" + currentHour + " AND " +
                                           " HourEnded >=" + currentHour);
 

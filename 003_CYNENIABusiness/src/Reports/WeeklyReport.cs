@@ -15,10 +15,9 @@ namespace CYNENIA.Business.Reports
         {
             try
             {
-                // The values these return are discarded, so StartedOn and EndedOn go to the query
-                // unchanged.
-                Dates.Start(StartedOn);
-                Dates.End(EndedOn);
+                // The range runs from the start of the first day to the end of the last.
+                StartedOn = Dates.Start(StartedOn);
+                EndedOn = Dates.End(EndedOn);
 
                 String sql = "SELECT datepart(weekday, StartedOn) As Day, sum(timespent) As TimeSpent FROM Activities WHERE StartedOn>=@StartedOn AND EndedOn<=@EndedOn";
                 

@@ -70,7 +70,8 @@ namespace CYNENIA.Business.Utilites
 
         private static string HoursString(int Hours, int Minutes)
         {
-            return string.Format("{0:00}h {1:00}m", Hours, Minutes);
+            // Minutes rounded up to 60 carry into the hours: 3599 seconds give "01h 00m".
+            return string.Format("{0:00}h {1:00}m", Hours + Minutes / 60, Minutes % 60);
         }
     }
 }

@@ -588,6 +588,9 @@ namespace C1.Win.C1Spell
                 throw new System.Exception("StreamReader is not initialized.");
             }
 
+            // The reader's buffer holds text from the old position, so it is dropped.
+            streamReader.DiscardBufferedData();
+
             return streamReader.BaseStream.Seek(0, System.IO.SeekOrigin.Begin);
         }
 
@@ -611,6 +614,8 @@ namespace C1.Win.C1Spell
             if (streamReader == null) {
                 throw new System.Exception("StreamReader is not initialized.");
             }
+
+            streamReader.DiscardBufferedData();
 
             return this.streamReader.BaseStream.Seek(A_0, System.IO.SeekOrigin.Begin);
         }
@@ -636,9 +641,9 @@ namespace C1.Win.C1Spell
                 throw new System.Exception("StreamReader is not initialized.");
             }
 
-            // Seeks the base stream only; if the StreamReader already buffered data, ReadLine may
-            // not start from the first line.
+            // The buffered text is dropped with the seek, so ReadLine starts from the first line.
             this.streamReader.BaseStream.Seek(0, System.IO.SeekOrigin.Begin);
+            this.streamReader.DiscardBufferedData();
 
             return this.streamReader.ReadLine();
         }
@@ -790,12 +795,12 @@ namespace C1.Win.C1Spell
 		// Close All Reader/Writer Object
         public void Close()
         {
-            // Readers close first; writers closing after can still try to flush to a stream
-            // already closed by a reader.
-            this.CloseTextReader();
-            this.CloseBinaryReader();
+            // Writers close first, so they flush while the shared stream is still open; a
+            // reader's close then shuts it.
             this.CloseTextWriter();
             this.CloseBinaryWriter();
+            this.CloseTextReader();
+            this.CloseBinaryReader();
 
             if (fileStream != null) {
                 fileStream.Close();

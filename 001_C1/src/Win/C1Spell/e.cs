@@ -95,15 +95,14 @@ namespace C1.Win.C1Spell
             // Methods:
             protected override object ObjFromString(string str) {
                 DialogProperty obj1 = new DialogProperty();
-                // Parses "Title=...,Font=...,Location=...". Splitting on every comma breaks the
-                // font and point strings, which contain commas themselves, so only pieces with
-                // exactly one '=' take effect.
-                string[] textArray1 = str.Split(new char[] { ',' });
+                // Parses "Title=...,Font=...,Location=...". It splits only at a comma that starts
+                // the next key, since the title, font and point strings can hold commas, and each
+                // piece only at its first '=', since a font string can hold "style=".
+                string[] textArray1 = System.Text.RegularExpressions.Regex.Split(str, ",(?=(?:Title|Font|Location)=)");
                 if (textArray1 != null) {
                     foreach (string text1 in textArray1) {
-                        string[] textArray2 = text1.Split(new char[] { '=' });
-                        // Unknown keys and pieces without exactly one '=' are skipped, so the
-                        // defaults stay.
+                        string[] textArray2 = text1.Split(new char[] { '=' }, 2);
+                        // Unknown keys and pieces without an '=' are skipped, so the defaults stay.
                         if ((textArray2 != null) && (textArray2.Length == 2)) {
                             string text2;
                             if ((text2 = textArray2[0]) == null) {

@@ -550,6 +550,8 @@ namespace C1.Win.C1Thesaurus
 			// Blocks until the user closes the dialog, and the dialog writes replacementWord and
 			// cancelled back into this component.
 			this.m_AutoDlg.ShowDialog();
+			// A dialog shown modally is not disposed by its closing, so its handles are freed here.
+			this.m_AutoDlg.Dispose();
 			
 			bool bStatus;
 			if ( this.cancelled )
