@@ -212,7 +212,7 @@ namespace CYNENIA.Analytics
 			AxisX.ValueLabels.Add(0,"");
 			// Bars start at x = 1, and the empty label at 0 blanks the position before the first
 			// bar. At most the first 10 rows are plotted and labelled.
-			for(int i = 0;i < s.PointData.Length && i < 10;i++)
+			for(int i = 0;i < s.PointData.Length;i++)
 			{
 				s.PointData[i] = new PointF(i+1,(float)Values[i].Total);
 				AxisX.ValueLabels.Add(i+1,Values[i].Username);
@@ -256,7 +256,7 @@ namespace CYNENIA.Analytics
 			s.LineStyle.Thickness = 2;
 			// At most the first 10 rows are plotted. Each X label is the row's date as formatted
 			// by Dates.DateValue.
-			for(int i = 0;i < s.PointData.Length && i < 10;i++)
+			for(int i = 0;i < s.PointData.Length;i++)
 			{
 				s.PointData[i] = new PointF(i+1,(float)Values[i].Total);
 				AxisX.ValueLabels.Add(i+1,Dates.DateValue(Values[i].Date));
@@ -293,7 +293,7 @@ namespace CYNENIA.Analytics
 			s.PointData.Length = Math.Min(Values.Rows.Count, 10);
 			#endregion
 
-			for(int i = 0;i < s.PointData.Length && i < 10;i++)
+			for(int i = 0;i < s.PointData.Length;i++)
 			{
 				s.PointData[i] = new PointF(i+1,(float)Values[i].Total);
 				// Names longer than 17 characters are cut to 17 and followed by "...". A

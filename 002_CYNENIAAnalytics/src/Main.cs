@@ -1785,14 +1785,15 @@ namespace CYNENIA.Analytics
         {
             while (true)
             {
-                // The sessions are counted here; the fields, the queue and the controls that the
+                // The reports are made here; the fields, the queue and the controls that the
                 // reports also use are changed on the window's thread. BeginInvoke always queues
                 // to that thread; Mono's Invoke runs on this one while the window is being shown.
                 CurrentSessions currentSessions = new CurrentSessions();
+                RunningProcesses runningProcesses = new RunningProcesses();
                 this.EndInvoke(this.BeginInvoke(new MethodInvoker(delegate
                 {
                     _currentSessions = currentSessions;
-                    _runningProcesses = new RunningProcesses();
+                    _runningProcesses = runningProcesses;
                     _dashboardQue.Add(this._currentSessions.ActiveSessions, this._currentSessions.IdleSessions);
 
                     if (this._reportType == ReportType.Dashboard)

@@ -178,12 +178,9 @@ namespace CYNENIA.Business.Reports
             }
             else
             { //type==UserSummaryType.Hour
-                // we compare the current day to the day of the passed date time in case this has been called beyond today
-                if (_currentDay != CurrentTime.Date)
-                {
-                    // Each day has its own hour slots, so the earlier days' totals stay.
-                    _currentDay=CurrentTime.Date;
-                }
+                // The day of the passed time is kept; each day has its own hour slots, so the
+                // earlier days' totals stay.
+                _currentDay=CurrentTime.Date;
 
                 //now we calculate the difference between the current tims and the start time in hours //
 				TimeSpan ts=(CurrentTime.Date-_timeStart.Date);
