@@ -166,10 +166,17 @@ namespace Tests.Analytics
             Ui(() => { a(); return 0; });
         }
 
-        /// <summary>Clicks a button or menu item after returning, so a modal dialog it opens can be driven.</summary>
+        /// <summary>
+        /// Clicks a button or menu item after returning, so a modal dialog it opens can be driven.
+        /// What the click throws goes where the message loop sends it; BeginInvoke would keep it.
+        /// </summary>
         static void Click(Control owner, Func<Control, Component> item)
         {
-            On(owner, () => owner.BeginInvoke(new MethodInvoker(() => { Component i = item(owner); if (i is Button) ((Button)i).PerformClick(); else ((ToolStripItem)i).PerformClick(); })));
+            On(owner, () => owner.BeginInvoke(new MethodInvoker(() =>
+            {
+                try { Component i = item(owner); if (i is Button) ((Button)i).PerformClick(); else ((ToolStripItem)i).PerformClick(); }
+                catch (Exception e) { Application.OnThreadException(e); }
+            })));
         }
 
         static void Ok(string caption)
@@ -397,8 +404,10 @@ namespace Tests.Analytics
             Report(0, 1);
             // Cancelling the save dialog exports nothing.
             Menu("File", "Export to Excel...");
-            Click(Dialog<Form>("Save As"), s => All(s).OfType<Button>().First(b => b.Text == "Cancel"));
-            Wait(() => Application.OpenForms.OfType<Form>().Any(f => f.Text == "Save As" && f.Visible) ? null : "");
+            Form cancelled = Dialog<Form>("Save As");
+            Click(cancelled, s => All(s).OfType<Button>().First(b => b.Text == "Cancel"));
+            // Hidden is not yet closed: the next click must not reach the dialog's own message loop.
+            Wait(() => cancelled.Modal ? null : "");
 
             string file = Path.Combine(Path.GetTempPath(), "export-" + Guid.NewGuid().ToString("N") + ".xls");
             Menu("File", "Export to Excel...");
