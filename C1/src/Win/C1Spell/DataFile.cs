@@ -46,10 +46,10 @@ namespace C1.Win.C1Spell
 		}
 
 		// Preset File Path
-        public DataFile(string A_0)
+        public DataFile(string path)
 		{
 			this.Init();
-            filePath = A_0;
+            filePath = path;
 		}
 
 		#endregion
@@ -81,11 +81,11 @@ namespace C1.Win.C1Spell
 		#region FILEOPERATOR
 
 		// OpenFile
-        public FileStatus Open(System.IO.FileMode A_0, System.IO.FileAccess A_1, System.IO.FileShare A_2)
+        public FileStatus Open(System.IO.FileMode mode, System.IO.FileAccess access, System.IO.FileShare share)
 		{
 			// True when the mode may create the file; only then can a missing file still be
 			// opened.
-			bool lfcretable = false;
+			bool canCreate = false;
 
 			// Error-Check
             if (filePath == "") {
@@ -93,12 +93,12 @@ namespace C1.Win.C1Spell
             }
 
 			// File Mode IO Creation Check
-            if (A_0 == System.IO.FileMode.Create || A_0 == System.IO.FileMode.CreateNew || A_0 == System.IO.FileMode.Append || A_0 == System.IO.FileMode.OpenOrCreate) {
-                lfcretable = true;
+            if (mode == System.IO.FileMode.Create || mode == System.IO.FileMode.CreateNew || mode == System.IO.FileMode.Append || mode == System.IO.FileMode.OpenOrCreate) {
+                canCreate = true;
             }
 
 			// IF CAN NOT OPEN T/T FILE [Read]
-            if (!System.IO.File.Exists(filePath) && !lfcretable) {
+            if (!System.IO.File.Exists(filePath) && !canCreate) {
                 return FileStatus.NotFound;
             }
 
@@ -106,7 +106,7 @@ namespace C1.Win.C1Spell
             try {
                 // Any exception from the FileStream constructor, whether sharing, access or path,
                 // is reported only as Skipped.
-                fileStream = new System.IO.FileStream(filePath, A_0, A_1, A_2);
+                fileStream = new System.IO.FileStream(filePath, mode, access, share);
             } catch {
                 // If a reopen fails, fileStream still holds the earlier stream, so that one is
                 // closed here and the field keeps the closed object.
@@ -123,7 +123,7 @@ namespace C1.Win.C1Spell
             }
 
 			// Make R/W Object 
-            switch (A_1) {
+            switch (access) {
                 case System.IO.FileAccess.Read:
                     // StreamReader buffers ahead, so after ReadLine the shared stream position can
                     // be past the line just returned.
@@ -148,51 +148,51 @@ namespace C1.Win.C1Spell
 		}
 
 		// Open File [Read]
-        public FileStatus OpenForRead(bool A_0)
+        public FileStatus OpenForRead(bool createReaders)
         {
-            this.createReaders = A_0;
+            this.createReaders = createReaders;
             // Open mode with Read access: a missing file gives NotFound.
             return this.Open(System.IO.FileMode.Open, System.IO.FileAccess.Read, System.IO.FileShare.Read);
 		}
 
 		// OpenFile[Write]
-        public FileStatus OpenForWrite(bool A_0)
+        public FileStatus OpenForWrite(bool createReaders)
         {
-            this.createReaders = A_0;
+            this.createReaders = createReaders;
             // Open mode gives no creation, so a missing file is reported as not existing; other
             // processes may also write.
             return this.Open(System.IO.FileMode.Open, System.IO.FileAccess.Write, System.IO.FileShare.Write);
 		}
 
 		// Open File [Read/Write]
-        public FileStatus OpenForReadWrite(bool A_0)
+        public FileStatus OpenForReadWrite(bool createReaders)
         {
-            this.createReaders = A_0;
+            this.createReaders = createReaders;
             // OpenOrCreate creates an empty file when none exists, so the existence check is
             // skipped.
             return this.Open(System.IO.FileMode.OpenOrCreate, System.IO.FileAccess.ReadWrite, System.IO.FileShare.ReadWrite);
 		}
 
 		// OpenFile[Write]
-        public FileStatus OpenOrCreateForWrite(bool A_0)
+        public FileStatus OpenOrCreateForWrite(bool createReaders)
         {
-            this.createReaders = A_0;
+            this.createReaders = createReaders;
             return this.Open(System.IO.FileMode.OpenOrCreate, System.IO.FileAccess.Write, System.IO.FileShare.Write);
 		}
 
 		// OpenFile[Create/Write]
-        public FileStatus CreateForWrite(bool A_0)
+        public FileStatus CreateForWrite(bool createReaders)
         {
-            this.createReaders = A_0;
+            this.createReaders = createReaders;
             // Create truncates an existing file to zero length.
             return this.Open(System.IO.FileMode.Create, System.IO.FileAccess.Write, System.IO.FileShare.Write);
 		}
 		#endregion
 
 		// READING metho
-        public byte[] ReadRawBytesAt(long A_0, long A_1, out long A_2)
+        public byte[] ReadRawBytesAt(long offset, long count, out long bytesRead)
 		{
-            if (A_0 < 0 || A_1 < 0) {
+            if (offset < 0 || count < 0) {
                 throw new System.ArgumentOutOfRangeException();
             }
 
@@ -200,31 +200,31 @@ namespace C1.Win.C1Spell
                 throw new Exception("StreamReader is not initialized.");
             }
 
-            // A_1 beyond int range fails here or in the (int) cast below; the long parameter does
+            // A count beyond int range fails here or in the (int) cast below; the long parameter does
             // not allow larger reads.
-            byte[] lrarrBuffer = new byte[A_1];
+            byte[] buffer = new byte[count];
 
             // Seeking the base stream skips the StreamReader's own buffer, so a later ReadLine can
             // return text buffered from the old position.
-            streamReader.BaseStream.Seek(A_0, SeekOrigin.Begin);
+            streamReader.BaseStream.Seek(offset, SeekOrigin.Begin);
 
             // Stream.Read may return fewer bytes than asked even before the end, so callers use
-            // A_2 rather than the buffer length.
-            A_2 = streamReader.BaseStream.Read(lrarrBuffer, 0, (int)A_1);
+            // bytesRead rather than the buffer length.
+            bytesRead = streamReader.BaseStream.Read(buffer, 0, (int)count);
 
-            if (A_2 <= 0) {
+            if (bytesRead <= 0) {
                 return null;
             }
 
-            return lrarrBuffer;
+            return buffer;
         }
 
         /// <summary>
         /// Same as ReadRawBytesAt but reads from the current shared position.
         /// </summary>
-        public byte[] ReadRawBytes(long A_0, out long A_1)
+        public byte[] ReadRawBytes(long count, out long bytesRead)
         {
-            if (A_0 < 0) {
+            if (count < 0) {
                 throw new ArgumentOutOfRangeException();
             }
 
@@ -232,42 +232,42 @@ namespace C1.Win.C1Spell
                 throw new Exception("StreamReader is not initialized.");
             }
 
-            byte[] loBuffer = new byte[A_0];
+            byte[] buffer = new byte[count];
 
-            A_1 = streamReader.BaseStream.Read(loBuffer, 0, (int)A_0);
+            bytesRead = streamReader.BaseStream.Read(buffer, 0, (int)count);
 
-            if (A_1 <= 0) {
+            if (bytesRead <= 0) {
                 return null;
             }
 
-            return loBuffer;
+            return buffer;
         }
 
-        public byte[] ReadBinaryBytesAt(long A_0, int A_1)
+        public byte[] ReadBinaryBytesAt(long offset, int count)
         {
-            return (byte[])this.ReadValue(A_0, A_1, BinaryValueKind.C1FT_BYTE_ARR);
+            return (byte[])this.ReadValue(offset, count, BinaryValueKind.C1FT_BYTE_ARR);
         }
 
-        public byte[] ReadBinaryBytes(int A_0)
+        public byte[] ReadBinaryBytes(int count)
         {
             // -1 means "read at the current position": ReadValue seeks only when the offset is 0
             // or more.
-            return this.ReadBinaryBytesAt(-1, A_0);
+            return this.ReadBinaryBytesAt(-1, count);
         }
 
-        public char[] ReadBinaryCharsAt(long A_0, int A_1)
+        public char[] ReadBinaryCharsAt(long offset, int count)
         {
-            return (char[])this.ReadValue(A_0, A_1, BinaryValueKind.C1FT_CHAR_ARR);
+            return (char[])this.ReadValue(offset, count, BinaryValueKind.C1FT_CHAR_ARR);
         }
 
-        public char[] ReadBinaryChars(int A_0)
+        public char[] ReadBinaryChars(int count)
         {
-            return this.ReadBinaryCharsAt(-1, A_0);
+            return this.ReadBinaryCharsAt(-1, count);
         }
 
-        public short ReadInt16At(long A_0)
+        public short ReadInt16At(long offset)
         {
-            return (short)this.ReadValue(A_0, 0, BinaryValueKind.C1FT_SHORT);
+            return (short)this.ReadValue(offset, 0, BinaryValueKind.C1FT_SHORT);
         }
 
         public short ReadInt16()
@@ -275,9 +275,9 @@ namespace C1.Win.C1Spell
             return this.ReadInt16At(-1);
         }
 
-        public int ReadInt32At(long A_0)
+        public int ReadInt32At(long offset)
         {
-            return (int)this.ReadValue(A_0, 0, BinaryValueKind.C1FT_INT);
+            return (int)this.ReadValue(offset, 0, BinaryValueKind.C1FT_INT);
         }
 
         public int ReadInt32()
@@ -285,9 +285,9 @@ namespace C1.Win.C1Spell
             return this.ReadInt32At(-1);
         }
 
-        public long ReadInt64At(long A_0)
+        public long ReadInt64At(long offset)
         {
-            return (long)this.ReadValue(A_0, 0, BinaryValueKind.C1FT_LONG);
+            return (long)this.ReadValue(offset, 0, BinaryValueKind.C1FT_LONG);
         }
 
         public long ReadInt64()
@@ -295,9 +295,9 @@ namespace C1.Win.C1Spell
             return this.ReadInt64At(-1);
         }
 
-        public bool ReadBooleanAt(long A_0)
+        public bool ReadBooleanAt(long offset)
         {
-            return (bool)this.ReadValue(A_0, 0, BinaryValueKind.C1FT_BOOLEAN);
+            return (bool)this.ReadValue(offset, 0, BinaryValueKind.C1FT_BOOLEAN);
         }
 
         public bool ReadBoolean()
@@ -305,9 +305,9 @@ namespace C1.Win.C1Spell
             return this.ReadBooleanAt(-1);
         }
 
-        public float ReadSingleAt(long A_0)
+        public float ReadSingleAt(long offset)
         {
-            return (float)this.ReadValue(A_0, 0, BinaryValueKind.C1FT_FLOAT);
+            return (float)this.ReadValue(offset, 0, BinaryValueKind.C1FT_FLOAT);
         }
 
         public float ReadSingle()
@@ -315,9 +315,9 @@ namespace C1.Win.C1Spell
             return this.ReadSingleAt(-1);
         }
 
-        public double ReadDoubleAt(long A_0)
+        public double ReadDoubleAt(long offset)
         {
-            return (double)this.ReadValue(A_0, 0, BinaryValueKind.C1FT_DOUBLE);
+            return (double)this.ReadValue(offset, 0, BinaryValueKind.C1FT_DOUBLE);
         }
 
         public double ReadDouble()
@@ -325,9 +325,9 @@ namespace C1.Win.C1Spell
             return this.ReadDoubleAt(-1);
         }
 
-        public byte ReadByteAt(long A_0)
+        public byte ReadByteAt(long offset)
         {
-            return (byte)this.ReadValue(A_0, 0, BinaryValueKind.C1FT_BYTE);
+            return (byte)this.ReadValue(offset, 0, BinaryValueKind.C1FT_BYTE);
         }
 
         public byte ReadByte()
@@ -335,9 +335,9 @@ namespace C1.Win.C1Spell
             return this.ReadByteAt(-1);
         }
 
-        public char ReadCharAt(long A_0)
+        public char ReadCharAt(long offset)
         {
-            return (char)this.ReadValue(A_0, 0, BinaryValueKind.C1FT_CHAR);
+            return (char)this.ReadValue(offset, 0, BinaryValueKind.C1FT_CHAR);
         }
 
         public char ReadChar()
@@ -346,7 +346,7 @@ namespace C1.Win.C1Spell
         }
 
         // Read Method
-        private object ReadValue(long A_0, int A_1, BinaryValueKind A_2)
+        private object ReadValue(long offset, int count, BinaryValueKind kind)
         {
             // 이진 리드를 초기화 시키지 않으면 그냥 예외로 넘긴다...
             if (binaryReader == null) {
@@ -354,64 +354,64 @@ namespace C1.Win.C1Spell
             }
 
             // Read-Position 설정
-            if (A_0 >= 0) {
+            if (offset >= 0) {
                 // Seek goes to the base stream, not through BinaryReader, which is why the offset
                 // can be absolute.
-                binaryReader.BaseStream.Seek(A_0, System.IO.SeekOrigin.Begin);
+                binaryReader.BaseStream.Seek(offset, System.IO.SeekOrigin.Begin);
             }
 
             // Object Declare
-            object lfo = new object();
+            object value = new object();
 
-            switch (A_2) {
+            switch (kind) {
                 case BinaryValueKind.C1FT_BOOLEAN:
-                    lfo = binaryReader.ReadBoolean();
+                    value = binaryReader.ReadBoolean();
                     break;
 
                 case BinaryValueKind.C1FT_INT:
                     // BinaryReader reads little-endian, so the file layout is little-endian for
                     // every numeric kind.
-                    lfo = binaryReader.ReadInt32();
+                    value = binaryReader.ReadInt32();
                     break;
 
                 case BinaryValueKind.C1FT_LONG:
-                    lfo = binaryReader.ReadInt64();
+                    value = binaryReader.ReadInt64();
                     break;
 
                 case BinaryValueKind.C1FT_SHORT:
-                    lfo = binaryReader.ReadInt16();
+                    value = binaryReader.ReadInt16();
                     break;
 
                 case BinaryValueKind.C1FT_FLOAT:
-                    lfo = binaryReader.ReadSingle();
+                    value = binaryReader.ReadSingle();
                     break;
 
                 case BinaryValueKind.C1FT_DOUBLE:
-                    lfo = binaryReader.ReadDouble();
+                    value = binaryReader.ReadDouble();
                     break;
 
                 case BinaryValueKind.C1FT_BYTE:
-                    lfo = binaryReader.ReadByte();
+                    value = binaryReader.ReadByte();
                     break;
 
                 case BinaryValueKind.C1FT_CHAR:
                     // ReadChar and ReadChars decode with the reader's encoding, UTF-8 by default,
                     // so one char can use several bytes.
-                    lfo = binaryReader.ReadChar();
+                    value = binaryReader.ReadChar();
                     break;
 
                 case BinaryValueKind.C1FT_BYTE_ARR:
-                    // ReadBytes and ReadChars return fewer items than A_1 at end of stream instead
+                    // ReadBytes and ReadChars return fewer items than count at end of stream instead
                     // of throwing; scalar reads throw EndOfStreamException.
-                    lfo = binaryReader.ReadBytes(A_1);
+                    value = binaryReader.ReadBytes(count);
                     break;
 
                 case BinaryValueKind.C1FT_CHAR_ARR:
-                    lfo = binaryReader.ReadChars(A_1);
+                    value = binaryReader.ReadChars(count);
                     break;
             }
 
-            return lfo;
+            return value;
         }
 
         public bool IsBinaryAtEnd()
@@ -427,62 +427,62 @@ namespace C1.Win.C1Spell
         }
 
         // WRITING....
-        public void WriteInt16At(long A_0, short A_1)
+        public void WriteInt16At(long offset, short value)
         {
-            this.WriteValue(A_0, A_1, BinaryValueKind.C1FT_SHORT);
+            this.WriteValue(offset, value, BinaryValueKind.C1FT_SHORT);
         }
 
-        public void WriteInt32At(long A_0, int A_1)
+        public void WriteInt32At(long offset, int value)
         {
-            this.WriteValue(A_0, A_1, BinaryValueKind.C1FT_INT);
+            this.WriteValue(offset, value, BinaryValueKind.C1FT_INT);
         }
 
-        public void WriteInt64At(long A_0, long A_1)
+        public void WriteInt64At(long offset, long value)
         {
-            this.WriteValue(A_0, A_1, BinaryValueKind.C1FT_LONG);
+            this.WriteValue(offset, value, BinaryValueKind.C1FT_LONG);
         }
 
-        public void WriteBooleanAt(long A_0, bool A_1)
+        public void WriteBooleanAt(long offset, bool value)
         {
-            this.WriteValue(A_0, A_1, BinaryValueKind.C1FT_BOOLEAN);
+            this.WriteValue(offset, value, BinaryValueKind.C1FT_BOOLEAN);
         }
 
-        public void WriteByteAt(long A_0, byte A_1)
+        public void WriteByteAt(long offset, byte value)
         {
-            this.WriteValue(A_0, A_1, BinaryValueKind.C1FT_BYTE);
+            this.WriteValue(offset, value, BinaryValueKind.C1FT_BYTE);
         }
 
-        public void WriteBytesAt(long A_0, byte[] A_1)
+        public void WriteBytesAt(long offset, byte[] value)
         {
-            this.WriteValue(A_0, A_1, BinaryValueKind.C1FT_BYTE_ARR);
+            this.WriteValue(offset, value, BinaryValueKind.C1FT_BYTE_ARR);
         }
 
-        public void WriteCharAt(long A_0, char A_1)
+        public void WriteCharAt(long offset, char value)
         {
-            this.WriteValue(A_0, A_1, BinaryValueKind.C1FT_CHAR);
+            this.WriteValue(offset, value, BinaryValueKind.C1FT_CHAR);
         }
 
-        public void WriteCharsAt(long A_0, char[] A_1)
+        public void WriteCharsAt(long offset, char[] value)
         {
-            this.WriteValue(A_0, A_1, BinaryValueKind.C1FT_CHAR_ARR);
+            this.WriteValue(offset, value, BinaryValueKind.C1FT_CHAR_ARR);
         }
 
-        public void WriteDoubleAt(long A_0, double A_1)
+        public void WriteDoubleAt(long offset, double value)
         {
-            this.WriteValue(A_0, A_1, BinaryValueKind.C1FT_DOUBLE);
+            this.WriteValue(offset, value, BinaryValueKind.C1FT_DOUBLE);
         }
 
-        public void WriteSingleAt(long A_0, float A_1)
+        public void WriteSingleAt(long offset, float value)
         {
-            this.WriteValue(A_0, A_1, BinaryValueKind.C1FT_FLOAT);
+            this.WriteValue(offset, value, BinaryValueKind.C1FT_FLOAT);
         }
 		
 		// Write Method
-        private void WriteValue(long A_0, object A_1, BinaryValueKind A_2)
+        private void WriteValue(long offset, object value, BinaryValueKind kind)
         {
             // Writes always need an absolute offset; unlike reads there is no "current position"
             // form.
-            if (A_0 < 0) {
+            if (offset < 0) {
                 throw new ArgumentOutOfRangeException();
             }
 
@@ -492,51 +492,51 @@ namespace C1.Win.C1Spell
             }
 
             // Write Position 설정
-            binaryWriter.BaseStream.Seek(A_0, SeekOrigin.Begin);
+            binaryWriter.BaseStream.Seek(offset, SeekOrigin.Begin);
 
-            switch (A_2) {
+            switch (kind) {
                 case BinaryValueKind.C1FT_SHORT:
-                    binaryWriter.Write((short)A_1);
+                    binaryWriter.Write((short)value);
                     break;
 
                 case BinaryValueKind.C1FT_INT:
-                    binaryWriter.Write((int)A_1);
+                    binaryWriter.Write((int)value);
                     break;
 
                 case BinaryValueKind.C1FT_LONG:
-                    binaryWriter.Write((long)A_1);
+                    binaryWriter.Write((long)value);
                     break;
 
                 case BinaryValueKind.C1FT_BOOLEAN:
-                    binaryWriter.Write((bool)A_1);
+                    binaryWriter.Write((bool)value);
                     break;
 
                 case BinaryValueKind.C1FT_BYTE:
-                    binaryWriter.Write((byte)A_1);
+                    binaryWriter.Write((byte)value);
                     break;
 
                 case BinaryValueKind.C1FT_BYTE_ARR:
                     // Arrays are written raw with no length prefix, so a reader must already know
                     // the count.
-                    binaryWriter.Write((byte[])A_1);
+                    binaryWriter.Write((byte[])value);
                     break;
 
                 case BinaryValueKind.C1FT_CHAR:
-                    binaryWriter.Write((char)A_1);
+                    binaryWriter.Write((char)value);
                     break;
 
                 case BinaryValueKind.C1FT_CHAR_ARR:
                     // Chars are encoded with the writer's encoding, UTF-8 by default, so bytes
                     // written can exceed the char count.
-                    binaryWriter.Write((char[])A_1);
+                    binaryWriter.Write((char[])value);
                     break;
 
                 case BinaryValueKind.C1FT_DOUBLE:
-                    binaryWriter.Write((double)A_1);
+                    binaryWriter.Write((double)value);
                     break;
 
                 case BinaryValueKind.C1FT_FLOAT:
-                    binaryWriter.Write((float)A_1);
+                    binaryWriter.Write((float)value);
                     break;
             }
 
@@ -566,9 +566,9 @@ namespace C1.Win.C1Spell
             return this.binaryReader.BaseStream.Seek(0, System.IO.SeekOrigin.End);
         }
 
-        public long SeekBinary(long A_0)
+        public long SeekBinary(long offset)
         {
-            if (A_0 < 0) {
+            if (offset < 0) {
                 throw new System.ArgumentOutOfRangeException();
             }
 
@@ -577,7 +577,7 @@ namespace C1.Win.C1Spell
                 throw new System.Exception("BinaryReader is not initialized.");
             }
 
-            return binaryReader.BaseStream.Seek(A_0, System.IO.SeekOrigin.Begin);
+            return binaryReader.BaseStream.Seek(offset, System.IO.SeekOrigin.Begin);
         }
 
 		// Fallow StreamReader Seek
@@ -604,9 +604,9 @@ namespace C1.Win.C1Spell
             return this.streamReader.BaseStream.Seek(0, System.IO.SeekOrigin.End);
         }
 
-        public long SeekText(long A_0)
+        public long SeekText(long offset)
         {
-            if (A_0 < 0) {
+            if (offset < 0) {
                 throw new System.ArgumentOutOfRangeException();
             }
 
@@ -617,7 +617,7 @@ namespace C1.Win.C1Spell
 
             streamReader.DiscardBufferedData();
 
-            return this.streamReader.BaseStream.Seek(A_0, System.IO.SeekOrigin.Begin);
+            return this.streamReader.BaseStream.Seek(offset, System.IO.SeekOrigin.Begin);
         }
 
 		// StreamReader 위치 비교
@@ -689,7 +689,7 @@ namespace C1.Win.C1Spell
         }
 
 		// Stream Write
-        public void WriteLine(string A_0)
+        public void WriteLine(string text)
         {
             // StreamWriter를 초기화 시키지 않으면 그냥 예외로 넘긴다...
             if (streamWriter == null) {
@@ -697,7 +697,7 @@ namespace C1.Win.C1Spell
             }
 
             streamWriter.BaseStream.Seek(0, System.IO.SeekOrigin.End);
-            streamWriter.WriteLine(A_0);
+            streamWriter.WriteLine(text);
             streamWriter.Flush();
         }
 
