@@ -21,30 +21,30 @@ namespace C1.Win.C1Spell
             offset = 0;
         }
 
-        public IndexEntry( string A_0 )
+        public IndexEntry( string word )
         {
-            word = A_0;
+            this.word = word;
             position = 0;
             offset = 0;
         }
 
-        public IndexEntry(string A_0, long A_1)
+        public IndexEntry(string word, long position)
         {
-            if (A_1 < 0) 
+            if (position < 0) 
                 throw new ArgumentException("Augument Out of Range");
 
-            word = A_0;
-            position = A_1;
+            this.word = word;
+            this.position = position;
             offset = 0;
         }
 
-        public IndexEntry( string A_0,long A_1, long A_2 )
+        public IndexEntry( string word,long position, long offset )
         {
-            if ( A_1 < 0 || A_2 < 0 ) { throw new ArgumentException("Augument Out of Range"); }
+            if ( position < 0 || offset < 0 ) { throw new ArgumentException("Augument Out of Range"); }
 
-            word = A_0;
-            position = A_1;
-            offset = A_2;
+            this.word = word;
+            this.position = position;
+            this.offset = offset;
         }
 
 		//-------------------------------------------
@@ -98,21 +98,21 @@ namespace C1.Win.C1Spell
 		// Compare Method
 		//-------------------------------------------
 
-        public int CompareWord(IndexEntry A_0)
+        public int CompareWord(IndexEntry other)
         {
             // Ignores case, so "Word" and "word" are equal; search and sort depend on this same
             // ordering.
-            int result = string.Compare(this.Word, A_0.Word, true, System.Globalization.CultureInfo.InvariantCulture);
+            int result = string.Compare(this.Word, other.Word, true, System.Globalization.CultureInfo.InvariantCulture);
 
             return result;
         }
 
 		// Comparable Interface Implement
-        int IComparable.CompareTo( object A_0 )
+        int IComparable.CompareTo( object obj )
         {
             // A non-IndexEntry argument throws InvalidCastException; null throws when its Word is
             // read.
-            return this.CompareWord((IndexEntry)A_0);
+            return this.CompareWord((IndexEntry)obj);
         }
 	}
 
@@ -139,11 +139,11 @@ namespace C1.Win.C1Spell
         /// Every slot gets an empty entry so the setters can write fields with no null checks; the
         /// size is fixed for life.
         /// </summary>
-        public EntryIndex(int A_0)
+        public EntryIndex(int size)
         {
-            if (A_0 < 0) { throw new ArgumentException("Augument Out of Range"); }
+            if (size < 0) { throw new ArgumentException("Augument Out of Range"); }
 
-            count = A_0;
+            count = size;
             entries = new IndexEntry[count];
 
             for (int i = 0; i < count; i++)
@@ -161,84 +161,84 @@ namespace C1.Win.C1Spell
             }
         }
 
-        public IndexEntry GetEntry(int A_0)
+        public IndexEntry GetEntry(int index)
         {
-            if (A_0 < 0 || A_0 >= count) { throw new ArgumentException("Augument Out of Range"); }
+            if (index < 0 || index >= count) { throw new ArgumentException("Augument Out of Range"); }
 
-            return entries[A_0];
+            return entries[index];
         }
 
-        public string GetWord(int A_0)
+        public string GetWord(int index)
         {
-            if (A_0 < 0 || A_0 >= count) { throw new ArgumentException("Augument Out of Range"); }
+            if (index < 0 || index >= count) { throw new ArgumentException("Augument Out of Range"); }
 
-            return entries[A_0].Word;
+            return entries[index].Word;
         }
 
-        public long GetPosition(int A_0)
+        public long GetPosition(int index)
         {
-            if (A_0 < 0 || A_0 >= count) { throw new ArgumentException("Augument Out of Range"); }
+            if (index < 0 || index >= count) { throw new ArgumentException("Augument Out of Range"); }
 
-            return entries[A_0].Position;
+            return entries[index].Position;
         }
 
-        public long GetOffset(int A_0)
+        public long GetOffset(int index)
         {
-            if (A_0 < 0 || A_0 >= count) { throw new ArgumentException("Augument Out of Range"); }
+            if (index < 0 || index >= count) { throw new ArgumentException("Augument Out of Range"); }
 
-            return entries[A_0].Offset;
+            return entries[index].Offset;
         }
 
-        public void SetEntry(int A_0, IndexEntry A_1)
+        public void SetEntry(int index, IndexEntry entry)
         {
-            if (A_0 < 0 || A_0 >= count) { throw new ArgumentException("Augument Out of Range"); }
+            if (index < 0 || index >= count) { throw new ArgumentException("Augument Out of Range"); }
 
-            entries[A_0] = A_1;
+            entries[index] = entry;
         }
 
-        public void SetEntryValues(int A_0, string A_1, long A_2, long A_3)
+        public void SetEntryValues(int index, string word, long position, long offset)
         {
-            if (A_0 < 0 || A_0 >= count) { throw new ArgumentException("Augument Out of Range"); }
+            if (index < 0 || index >= count) { throw new ArgumentException("Augument Out of Range"); }
 
-            entries[A_0].Word = A_1;
-            entries[A_0].Position = A_2;
-            entries[A_0].Offset = A_3;
+            entries[index].Word = word;
+            entries[index].Position = position;
+            entries[index].Offset = offset;
         }
 
-        public void SetWord(int A_0, string A_1)
+        public void SetWord(int index, string word)
         {
-            if (A_0 < 0 || A_0 >= count) { throw new ArgumentException("Augument Out of Range"); }
+            if (index < 0 || index >= count) { throw new ArgumentException("Augument Out of Range"); }
 
-            entries[A_0].Word = A_1;
+            entries[index].Word = word;
         }
 
-        public void SetPosition(int A_0, long A_1)
+        public void SetPosition(int index, long position)
         {
-            if (A_0 < 0 || A_0 >= count) { throw new ArgumentException("Augument Out of Range"); }
+            if (index < 0 || index >= count) { throw new ArgumentException("Augument Out of Range"); }
 
-            entries[A_0].Position = A_1;
+            entries[index].Position = position;
         }
 
-        public void SetOffset(int A_0, long A_1)
+        public void SetOffset(int index, long offset)
         {
-            if (A_0 < 0 || A_0 >= count) { throw new ArgumentException("Augument Out of Range"); }
+            if (index < 0 || index >= count) { throw new ArgumentException("Augument Out of Range"); }
 
-            entries[A_0].Offset = A_1;
+            entries[index].Offset = offset;
         }
 
         // Binary search by word [returns nearest index if not found]
-        public bool FindEntryByWord(string A_0, out int A_1)
+        public bool FindEntryByWord(string word, out int index)
         {
-            IndexEntry entry = new IndexEntry(A_0);
-            return this.FindEntry(entry, out A_1);
+            IndexEntry entry = new IndexEntry(word);
+            return this.FindEntry(entry, out index);
         }
 
         /// <summary>
-        /// Binary search over [low, high). On a miss A_1 is the last probed index, the nearest
+        /// Binary search over [low, high). On a miss, index is the last probed index, the nearest
         /// neighbour, not always the insertion point. For count 0 entries[0] throws, and for a null
         /// array too.
         /// </summary>
-        public bool FindEntry(IndexEntry A_0, out int A_1)
+        public bool FindEntry(IndexEntry target, out int index)
         {
             int middle;
             int low = 0;
@@ -248,11 +248,11 @@ namespace C1.Win.C1Spell
             {
                 // Example: count 4 probes 2, then 1 or 3, then stops once low + 1 >= high.
                 middle = (low + high) / 2;
-                int compare = A_0.CompareWord(entries[middle]);
+                int compare = target.CompareWord(entries[middle]);
 
                 if (compare == 0)
                 {
-                    A_1 = middle;
+                    index = middle;
                     return true;
                 }
 
@@ -260,7 +260,7 @@ namespace C1.Win.C1Spell
                 // before a miss is reported.
                 if (low + 1 >= high)
                 {
-                    A_1 = middle;
+                    index = middle;
                     return false;
                 }
 
@@ -276,22 +276,22 @@ namespace C1.Win.C1Spell
             }
         }
 
-        public int IndexOfEntry(IndexEntry A_0)
+        public int IndexOfEntry(IndexEntry entry)
         {
             // Array.BinarySearch uses the IComparable above and returns a negative complement when
             // the word is missing.
-            return Array.BinarySearch<IndexEntry>(entries, A_0);
+            return Array.BinarySearch<IndexEntry>(entries, entry);
         }
 
-        public int IndexOfWord(string A_0)
+        public int IndexOfWord(string word)
         {
-            IndexEntry entry = new IndexEntry(A_0);
+            IndexEntry entry = new IndexEntry(word);
             return this.IndexOfEntry(entry);
         }
 
-        public bool ContainsWord(string A_0)
+        public bool ContainsWord(string word)
         {
-            if (this.IndexOfWord(A_0) < 0) return false;
+            if (this.IndexOfWord(word) < 0) return false;
 
             return true;
         }

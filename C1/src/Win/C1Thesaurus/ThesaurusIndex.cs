@@ -5,7 +5,7 @@ namespace C1.Win.C1Thesaurus
         /// <summary>
         /// The base constructor already makes offsets 0; this loop sets them again.
         /// </summary>
-        public ThesaurusIndex(int A_0) : base(A_0)
+        public ThesaurusIndex(int size) : base(size)
         {
             for (int i = 0; i < count; i++)
             {
