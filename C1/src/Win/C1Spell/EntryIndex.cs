@@ -102,9 +102,7 @@ namespace C1.Win.C1Spell
         {
             // Ignores case, so "Word" and "word" are equal; search and sort depend on this same
             // ordering.
-            int result = string.Compare(this.Word, other.Word, true, System.Globalization.CultureInfo.InvariantCulture);
-
-            return result;
+            return string.Compare(this.Word, other.Word, true, System.Globalization.CultureInfo.InvariantCulture);
         }
 
 		// Comparable Interface Implement
@@ -229,8 +227,7 @@ namespace C1.Win.C1Spell
         // Binary search by word [returns nearest index if not found]
         public bool FindEntryByWord(string word, out int index)
         {
-            IndexEntry entry = new IndexEntry(word);
-            return this.FindEntry(entry, out index);
+            return this.FindEntry(new IndexEntry(word), out index);
         }
 
         /// <summary>
@@ -285,8 +282,7 @@ namespace C1.Win.C1Spell
 
         public int IndexOfWord(string word)
         {
-            IndexEntry entry = new IndexEntry(word);
-            return this.IndexOfEntry(entry);
+            return this.IndexOfEntry(new IndexEntry(word));
         }
 
         public bool ContainsWord(string word)
