@@ -94,49 +94,49 @@ namespace C1.Win.C1Spell
         {
             // Methods:
             protected override object ObjFromString(string str) {
-                DialogProperty obj1 = new DialogProperty();
+                DialogProperty property = new DialogProperty();
                 // Parses "Title=...,Font=...,Location=...". It splits only at a comma that starts
                 // the next key, since the title, font and point strings can hold commas, and each
                 // piece only at its first '=', since a font string can hold "style=".
-                string[] textArray1 = System.Text.RegularExpressions.Regex.Split(str, ",(?=(?:Title|Font|Location)=)");
-                if (textArray1 != null) {
-                    foreach (string text1 in textArray1) {
-                        string[] textArray2 = text1.Split(new char[] { '=' }, 2);
+                string[] pieces = System.Text.RegularExpressions.Regex.Split(str, ",(?=(?:Title|Font|Location)=)");
+                if (pieces != null) {
+                    foreach (string piece in pieces) {
+                        string[] keyAndValue = piece.Split(new char[] { '=' }, 2);
                         // Unknown keys and pieces without an '=' are skipped, so the defaults stay.
-                        if ((textArray2 != null) && (textArray2.Length == 2)) {
-                            string text2;
-                            if ((text2 = textArray2[0]) == null) {
+                        if ((keyAndValue != null) && (keyAndValue.Length == 2)) {
+                            string key;
+                            if ((key = keyAndValue[0]) == null) {
                                 continue;
                             }
-                            if (text2 == "Title") {
-                                obj1.title = textArray2[1].Trim();
+                            if (key == "Title") {
+                                property.title = keyAndValue[1].Trim();
                                 continue;
                             }
-                            if (text2 == "Font") {
-                                FontConverter converter1 = (FontConverter)TypeDescriptor.GetConverter(typeof(Font));
-                                obj1.Font = (Font)converter1.ConvertFromString(null, CultureInfo.InvariantCulture, textArray2[1]);
+                            if (key == "Font") {
+                                FontConverter fontConverter = (FontConverter)TypeDescriptor.GetConverter(typeof(Font));
+                                property.Font = (Font)fontConverter.ConvertFromString(null, CultureInfo.InvariantCulture, keyAndValue[1]);
                                 continue;
                             }
 
-                            if (text2 == "Location") {
-                                PointConverter converter2 = (PointConverter)TypeDescriptor.GetConverter(typeof(Point));
-                                obj1.Location = (Point)converter2.ConvertFromString(null, CultureInfo.InvariantCulture, textArray2[1]);
+                            if (key == "Location") {
+                                PointConverter pointConverter = (PointConverter)TypeDescriptor.GetConverter(typeof(Point));
+                                property.Location = (Point)pointConverter.ConvertFromString(null, CultureInfo.InvariantCulture, keyAndValue[1]);
                             }
                         }
                     }
                 }
-                return obj1;
+                return property;
             }
 
             protected override string StringFromObj(object o) {
-                DialogProperty obj1 = (DialogProperty)o;
-                FontConverter converter1 = (FontConverter)TypeDescriptor.GetConverter(typeof(Font));
-                PointConverter converter2 = (PointConverter)TypeDescriptor.GetConverter(typeof(Point));
-                string text1 = converter1.ConvertToString(null, CultureInfo.InvariantCulture, obj1.Font);
-                string text2 = converter2.ConvertToString(null, CultureInfo.InvariantCulture, obj1.Location);
+                DialogProperty property = (DialogProperty)o;
+                FontConverter fontConverter = (FontConverter)TypeDescriptor.GetConverter(typeof(Font));
+                PointConverter pointConverter = (PointConverter)TypeDescriptor.GetConverter(typeof(Point));
+                string fontText = fontConverter.ConvertToString(null, CultureInfo.InvariantCulture, property.Font);
+                string locationText = pointConverter.ConvertToString(null, CultureInfo.InvariantCulture, property.Location);
                 // Uses the invariant culture so the text stays the same on every machine and
                 // round-trips through ObjFromString.
-                return "Title=" + obj1.Title + ",Font=" + text1 + ",Location=" + text2;
+                return "Title=" + property.Title + ",Font=" + fontText + ",Location=" + locationText;
             }
         }
     }
@@ -146,38 +146,38 @@ namespace C1.Win.C1Spell
 
     internal class TextUtil
 	{
-        public static string Capitalize(string A_0)
+        public static string Capitalize(string text)
         {
             // Lowercases first so "hELLO" becomes "Hello"; null throws here.
-            A_0 = A_0.ToLower(CultureInfo.InvariantCulture);
+            text = text.ToLower(CultureInfo.InvariantCulture);
 
-            int nStringSize = A_0.Length;
-            if (nStringSize == 0) return A_0;
+            int nStringSize = text.Length;
+            if (nStringSize == 0) return text;
 
-            char[] attachWord = new char[nStringSize];
-            A_0.CopyTo(0, attachWord, 0, nStringSize);
+            char[] letters = new char[nStringSize];
+            text.CopyTo(0, letters, 0, nStringSize);
 
-            attachWord[0] = char.ToUpper(attachWord[0], CultureInfo.InvariantCulture);
-            return new string(attachWord);
+            letters[0] = char.ToUpper(letters[0], CultureInfo.InvariantCulture);
+            return new string(letters);
         }
 
-        public static string FirstWord(string A_0) 
+        public static string FirstWord(string text) 
         {
-            A_0 = A_0.Trim();
+            text = text.Trim();
 
-            if (A_0 == "") return A_0;
+            if (text == "") return text;
 
             int ni = 0;
 
             // Stops at a space, comma, period or question mark; the bound check comes last, so ni
             // must stay in range before it is tested.
-            for (; A_0[ni] != ' ' && A_0[ni] != ',' && A_0[ni] != '.' && A_0[ni] != '?' && ni < A_0.Length - 1; ni++) ;
+            for (; text[ni] != ' ' && text[ni] != ',' && text[ni] != '.' && text[ni] != '?' && ni < text.Length - 1; ni++) ;
 
             // When no separator is found the loop stops on the last index, and this takes in the
             // final char. Example: "cat" gives ni 2, then 3; "cold." stops on the '.' and keeps ni.
-            if (ni == A_0.Length - 1 && " ,.?".IndexOf(A_0[ni]) < 0) ni++;
+            if (ni == text.Length - 1 && " ,.?".IndexOf(text[ni]) < 0) ni++;
 
-            return A_0.Substring(0, ni).Trim();
+            return text.Substring(0, ni).Trim();
         }
 	}
 
