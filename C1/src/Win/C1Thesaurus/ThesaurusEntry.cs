@@ -31,7 +31,7 @@ namespace C1.Win.C1Thesaurus
 		//////////////////
 		#region CONSTRUCTORS
 
-        public ThesaurusEntry(string A_0, long A_1) : base(A_0, A_1)
+        public ThesaurusEntry(string word, long position) : base(word, position)
         {
             offset = 0;
             rootPosNum = 0;
@@ -41,10 +41,10 @@ namespace C1.Win.C1Thesaurus
         /// <summary>
         /// Copies word and position only; the offset resets to 0 and the synonym list starts empty.
         /// </summary>
-        public ThesaurusEntry(C1.Win.C1Spell.IndexEntry A_0)
+        public ThesaurusEntry(C1.Win.C1Spell.IndexEntry entry)
         {
-            word = A_0.Word;
-            position = A_0.Position;
+            word = entry.Word;
+            position = entry.Position;
             offset = 0;
             rootPosNum = 0;
             this.words = new StringCollection();
@@ -95,9 +95,9 @@ namespace C1.Win.C1Thesaurus
 		#region METHODS
 
 		// Find Root Word Position [-1 if none]
-        public int FindWordIndex(ThesaurusReader A_0)
+        public int FindWordIndex(ThesaurusReader reader)
         {
-            if (!A_0.IsValid()) {
+            if (!reader.IsValid()) {
                 throw new Exception("ThesFile is not initialized.");
             }
 
@@ -105,21 +105,21 @@ namespace C1.Win.C1Thesaurus
 
             // A negative value at the record start points to a root word; zero or more means the
             // word is its own root.
-            int retVal = A_0.ReadInt32At(nCurPos);
+            int rootReference = reader.ReadInt32At(nCurPos);
 
 			// 뿌리 단어가 없다...
-            if (retVal >= 0) {
+            if (rootReference >= 0) {
                 return -1;
             }
 
 			// 상대 연표에서 음수로 기리키고 있음... 절대 연표로 그냥 바꿔준다...
-            return (retVal * -1 - 1);
+            return (rootReference * -1 - 1);
         }
 
 		// Get Thesaururs Str list 
-        public bool LoadWords(ThesaurusReader A_0)
+        public bool LoadWords(ThesaurusReader reader)
         {
-            if (!A_0.IsValid())
+            if (!reader.IsValid())
             {
                 throw new Exception("ThesFile is not initialized.");
             }
@@ -135,17 +135,17 @@ namespace C1.Win.C1Thesaurus
                 // Each step skips one 4-byte slot; the first skip passes the record's leading
                 // count field.
                 nCurPos = nCurPos + 4;
-                A_0.SeekBinary(nCurPos);
+                reader.SeekBinary(nCurPos);
 
                 // 파일 씨킹이 끝이 났나 검사...
-                if (A_0.IsBinaryAtEnd())
+                if (reader.IsBinaryAtEnd())
                 {
                     isEnd = true;
                     break;
                 }
 
                 // 연표 읽기...
-                rootPos = A_0.ReadInt32();
+                rootPos = reader.ReadInt32();
                 // A zero or negative slot ends the list; stored positions are one-based, so 0 can
                 // mark the end.
                 if (rootPos == 0 || rootPos < 0)
@@ -163,12 +163,12 @@ namespace C1.Win.C1Thesaurus
 
                 // Reads a fixed 50 bytes (MaxWordLength); BytesToText stops at the word's zero
                 // byte.
-                readBuf = A_0.ReadRawBytesAt(rootPos, 50, out readBufLen);
+                readBuf = reader.ReadRawBytesAt(rootPos, 50, out readBufLen);
 
 				// 데이타가 제대로 들어갔나 검사...
                 if (readBufLen > 0)
                 {
-                    strBuf = A_0.BytesToText(readBuf);
+                    strBuf = reader.BytesToText(readBuf);
 
                     this.words.Add(strBuf);
                 }
