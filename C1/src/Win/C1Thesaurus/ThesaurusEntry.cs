@@ -13,8 +13,7 @@ namespace C1.Win.C1Thesaurus
 		// Static Member
         private const int MaxWordLength = 50;
         /// <summary>
-        /// Size in bytes of each Int32 slot in a word record; LoadWords steps by the literal 4 with
-        /// the same meaning.
+        /// Size in bytes of each Int32 slot in a word record.
         /// </summary>
         private const int PositionSize = 4;
 
@@ -134,7 +133,7 @@ namespace C1.Win.C1Thesaurus
             {
                 // Each step skips one 4-byte slot; the first skip passes the record's leading
                 // count field.
-                nCurPos = nCurPos + 4;
+                nCurPos = nCurPos + PositionSize;
                 reader.SeekBinary(nCurPos);
 
                 // 파일 씨킹이 끝이 났나 검사...
@@ -163,7 +162,7 @@ namespace C1.Win.C1Thesaurus
 
                 // Reads a fixed 50 bytes (MaxWordLength); BytesToText stops at the word's zero
                 // byte.
-                readBuf = reader.ReadRawBytesAt(rootPos, 50, out readBufLen);
+                readBuf = reader.ReadRawBytesAt(rootPos, MaxWordLength, out readBufLen);
 
 				// 데이타가 제대로 들어갔나 검사...
                 if (readBufLen > 0)

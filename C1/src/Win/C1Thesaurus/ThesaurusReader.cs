@@ -27,7 +27,7 @@ namespace C1.Win.C1Thesaurus
 		public ThesaurusReader( string path ) : base( path )
 		{
 			// The index size matches the 512 samples taken in ReadHeader.
-			this.index = new ThesaurusIndex( 512 );
+			this.index = new ThesaurusIndex( IndexSize );
 		}
 		
 		public C1.Win.C1Spell.FileStatus OpenAndValidate()
@@ -82,19 +82,19 @@ namespace C1.Win.C1Thesaurus
 			}
 			int position = (int) this.index.GetPosition( entryIndex );
 			// The last index entry has no next sample, so the scan runs up to the end of the data.
-			if ( entryIndex < 511 )
+			if ( entryIndex < IndexSize - 1 )
 			{
 				endOffset = (int) this.index.GetPosition( entryIndex + 1 );
 			}
 			else
 			{
-				endOffset = this.dataEnd - 4;
+				endOffset = this.dataEnd - SlotSize;
 			}
 			bool found = false;
 			while ( position < endOffset )
 			{
 				// Moves past the current slot so that each pass reads the next word.
-				position += 4;
+				position += SlotSize;
 				position = this.ReadWordAt( position, out candidate );
 				if ( string.Compare( word, candidate, true, CultureInfo.InvariantCulture ) == 0 )
 				{
@@ -178,11 +178,11 @@ namespace C1.Win.C1Thesaurus
 			this.dataEnd = (int) base.GetTextLength();
 			int position = 0;
 			string word = "";
-			for ( int i = 0; i < 512; i++ )
+			for ( int i = 0; i < IndexSize; i++ )
 			{
 				// The data area is cut into 512 equal steps. For example, start 130 and end 51330
 				// give a step of 100, so entry 3 samples from offset 430.
-				position = i * ( ( this.dataEnd - this.dataStart ) / 512 ) + this.dataStart;
+				position = i * ( ( this.dataEnd - this.dataStart ) / IndexSize ) + this.dataStart;
 				position = this.ReadWordAt( position, out word );
 				if ( position < 0 )
 				{
@@ -203,14 +203,14 @@ namespace C1.Win.C1Thesaurus
 		{
 			int value = 0;
 			int relative = offset - this.dataStart;
-			while ( (relative % 4) != 0)
+			while ( (relative % SlotSize) != 0)
 			{
 				relative++;
 			}
 			offset = relative + this.dataStart;
 			this.SeekBinary( (long) offset );
 			int slot = 0;
-			for ( slot = 0; slot < 128; slot++ )
+			for ( slot = 0; slot < MaxScanSlots; slot++ )
 			{
 				value = this.ReadInt32();
 				if ( value < 0 )
@@ -218,7 +218,7 @@ namespace C1.Win.C1Thesaurus
 					break;
 				}
 			}
-			if ( slot == 128 )
+			if ( slot == MaxScanSlots )
 			{
 				word = "";
 				return -1;
@@ -226,10 +226,10 @@ namespace C1.Win.C1Thesaurus
 			// Slot value -101 gives text offset 100.
 			int textOffset = value * -1 - 1;
 			long bytesRead;
-			byte[] bytes = this.ReadRawBytesAt( textOffset, 50, out bytesRead );
+			byte[] bytes = this.ReadRawBytesAt( textOffset, MaxWordLength, out bytesRead );
 			word = this.ExtractWord( bytes, 0 );
 			word = word.Trim();
-			return offset + slot * 4;
+			return offset + slot * SlotSize;
 		}
 
 		/// <summary>
@@ -238,13 +238,13 @@ namespace C1.Win.C1Thesaurus
 		/// </summary>
 		private string ExtractWord( byte[] bytes, long start )
 		{
-			if ((start < 0L) || (start >= 50))
+			if ((start < 0L) || (start >= MaxWordLength))
 			{
 				throw new ArgumentException( "Augument Out of Range" );
 			}
 			string text = "";
 			bool terminated = false;
-			for ( int i = 0; i < 50; i++ )
+			for ( int i = 0; i < MaxWordLength; i++ )
 			{
 				if ( bytes[start + i] != 0 )
 				{
