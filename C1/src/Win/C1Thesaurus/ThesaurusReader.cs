@@ -126,7 +126,7 @@ namespace C1.Win.C1Thesaurus
 		/// </summary>
 		private bool ReadHeader()
 		{
-			int languageCode = (int)this.ReadByteAt( 123 );
+			int languageCode = this.ReadByteAt( 123 );
 			this.dataStart = this.ReadInt32();
 			// The stored start is one-based and is made zero-based here.
 			this.dataStart--;
@@ -189,7 +189,7 @@ namespace C1.Win.C1Thesaurus
 					return false;
 				}
 				this.index.SetWord( i, word );
-				this.index.SetPosition( i, (long) position );
+				this.index.SetPosition( i, position );
 			}
 			return true;
 		}
@@ -208,7 +208,7 @@ namespace C1.Win.C1Thesaurus
 				relative++;
 			}
 			offset = relative + this.dataStart;
-			this.SeekBinary( (long) offset );
+			this.SeekBinary( offset );
 			int slot = 0;
 			for ( slot = 0; slot < MaxScanSlots; slot++ )
 			{
@@ -282,7 +282,7 @@ namespace C1.Win.C1Thesaurus
 			{
 				return null;
 			}
-			this.currentLookup = new ThesaurusEntry( word, (long) this.wordOffset );
+			this.currentLookup = new ThesaurusEntry( word, this.wordOffset );
 			this.wordOffset = 0;
 			bool loaded = this.currentLookup.LoadWords( this );
 			if ( !loaded )
