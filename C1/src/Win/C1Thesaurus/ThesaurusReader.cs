@@ -35,14 +35,14 @@ namespace C1.Win.C1Thesaurus
 			C1.Win.C1Spell.FileStatus status = base.OpenForRead( true );
 			if ( status == C1.Win.C1Spell.FileStatus.NotFound )
 			{
-				ThesErrorEventArgs eArge = new ThesErrorEventArgs( ErrorTypeEnum.CanNotFindFile, "" );
-				this.RaiseThesError( eArge );
+				ThesErrorEventArgs args = new ThesErrorEventArgs( ErrorTypeEnum.CanNotFindFile, "" );
+				this.RaiseThesError( args );
 				return status;
 			}
 			if ( status == C1.Win.C1Spell.FileStatus.Skipped )
 			{
-				ThesErrorEventArgs eArge = new ThesErrorEventArgs( ErrorTypeEnum.CanNotOpenFile, "" );
-				this.RaiseThesError( eArge );
+				ThesErrorEventArgs args = new ThesErrorEventArgs( ErrorTypeEnum.CanNotOpenFile, "" );
+				this.RaiseThesError( args );
 				return status;
 			}
 			// A header that fails to parse is reported to the caller as a failed open.
@@ -133,15 +133,15 @@ namespace C1.Win.C1Thesaurus
 			this.version = this.ReadInt16();
 			if ( this.version != 1 )
 			{
-				ThesErrorEventArgs eArge = new ThesErrorEventArgs( ErrorTypeEnum.WrongFileVersion, "" );
-				this.RaiseThesError( eArge );
+				ThesErrorEventArgs args = new ThesErrorEventArgs( ErrorTypeEnum.WrongFileVersion, "" );
+				this.RaiseThesError( args );
 				return false;
 			}
 			int headerEnd = (int)this.GetBinaryPosition();
 			if ( headerEnd != 130 )
 			{
-				ThesErrorEventArgs eArge2 = new ThesErrorEventArgs( ErrorTypeEnum.InvalidFile, "" );
-				this.RaiseThesError( eArge2 );
+				ThesErrorEventArgs args = new ThesErrorEventArgs( ErrorTypeEnum.InvalidFile, "" );
+				this.RaiseThesError( args );
 				return false;
 			}
 			// A language code outside 0 to 8 leaves the language field unchanged.
