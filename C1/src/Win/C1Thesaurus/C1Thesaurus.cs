@@ -174,8 +174,7 @@ namespace C1.Win.C1Thesaurus
 			set 
 			{
 				// A null value throws here, because Trim is called without a check.
-				string aVal = value;
-				MainThesName = aVal.Trim();
+				MainThesName = value.Trim();
 			}
 		}
 		
@@ -495,8 +494,7 @@ namespace C1.Win.C1Thesaurus
 			int wordLocation;		
 			if( ThesFileAvailable == false )
 			{
-				bool retVal = OpenThesaurus();
-				if( retVal == false )
+				if( OpenThesaurus() == false )
 				{
 					return C1Thesaurus.LookupResult.LoadFailed;
 				}
@@ -846,9 +844,8 @@ namespace C1.Win.C1Thesaurus
 		/// Fills in a localized description and records LastThesError before passing the error on
 		/// to the host.
 		/// </summary>
-		private void MainThes_ThesError(object sender, ThesErrorEventArgs args)
+		private void MainThes_ThesError(object sender, ThesErrorEventArgs e)
 		{	
-			ThesErrorEventArgs e = args;
 			switch( e.ErrorType )
 			{
 				case ErrorTypeEnum.CanNotFindFile:

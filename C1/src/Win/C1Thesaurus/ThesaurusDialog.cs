@@ -314,8 +314,7 @@ namespace C1.Win.C1Thesaurus
 				for ( int i=0; i<thesaurus.Synonyms.Count; i++ )
 				{
 					this.listSynonyms.Items.Add( thesaurus.Synonyms[i] );
-					bool Cancel = false;
-					SuggestionEventArgs eArgs = new SuggestionEventArgs( i, Cancel );
+					SuggestionEventArgs eArgs = new SuggestionEventArgs( i, false );
 					this.thesaurus.OnSuggestion( eArgs );
 					if( eArgs.Cancel )
 					{
