@@ -551,18 +551,18 @@ namespace C1.Win.C1Thesaurus
 			// A dialog shown modally is not disposed by its closing, so its handles are freed here.
 			this.m_AutoDlg.Dispose();
 			
-			bool bStatus;
+			bool wasCancelled;
 			if ( this.cancelled )
 			{
-				bStatus = true;
+				wasCancelled = true;
 			}
 			else
 			{
-				bStatus = false;
+				wasCancelled = false;
 			}			
 			// The flag passed here is the cancel state, which CompleteEventArgs exposes as
 			// Cancelled.
-			CompleteEventArgs EventoCompleto = new CompleteEventArgs (bStatus);
+			CompleteEventArgs EventoCompleto = new CompleteEventArgs (wasCancelled);
 			OnComplete ( EventoCompleto );
 		}				
 
@@ -931,9 +931,9 @@ namespace C1.Win.C1Thesaurus
 	public class CompleteEventArgs : System.EventArgs
 	{
 		/// <summary>
-		/// Holds the cancel state exposed by Cancelled, despite the field name.
+		/// Holds the cancel state exposed by Cancelled.
 		/// </summary>
-		private bool ExitSuccess;
+		private bool cancelled;
 
 		/// <summary>
 		/// Default Constructor.
@@ -941,7 +941,7 @@ namespace C1.Win.C1Thesaurus
 		public CompleteEventArgs()
 		{
 			// Default
-			ExitSuccess = false;
+			cancelled = false;
 		}
 
 		/// <summary>
@@ -954,7 +954,7 @@ namespace C1.Win.C1Thesaurus
 		/// <param name="status"></param>
 		public CompleteEventArgs( bool status )
 		{
-			ExitSuccess = status;
+			cancelled = status;
 		}
 		
 		/// <summary>
@@ -967,11 +967,11 @@ namespace C1.Win.C1Thesaurus
 		{
 			get
 			{
-				return ExitSuccess;
+				return cancelled;
 			}
 			set
 			{
-				ExitSuccess = value;
+				cancelled = value;
 			}
 		}
 	}	
