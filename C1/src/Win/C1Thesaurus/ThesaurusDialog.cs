@@ -295,7 +295,7 @@ namespace C1.Win.C1Thesaurus
 						this.listSynonyms.Items.Add( noSynonymsText );
 						break;
 					case AutomaticDialogEnum.SpanishDialog:							
-						this.listSynonyms.Items.Add( "(Sin Sugerencias)" );
+						this.listSynonyms.Items.Add( ThesaurusDialog.SpanishNoSynonyms );
 						break;
 					case AutomaticDialogEnum.GermanDialog:							
 						this.listSynonyms.Items.Add( ThesaurusDialog.GermanNoSynonyms );
@@ -339,13 +339,13 @@ namespace C1.Win.C1Thesaurus
 				case AutomaticDialogEnum.NoDialog:
 					break;
 				case AutomaticDialogEnum.SpanishDialog:
-					this.labelLookedUp.Text = "&Buscar por:";
-					this.labelChangeTo.Text = "Cambiar por:";
-					this.labelSynonyms.Text = "Sinónimos:";
-					this.buttonReplace.Text = "&Remplazar";
-					this.buttonCancel.Text = "Cancelar";
+					this.labelLookedUp.Text = ThesaurusDialog.SpanishLookUp;
+					this.labelChangeTo.Text = ThesaurusDialog.SpanishChangeTo;
+					this.labelSynonyms.Text = ThesaurusDialog.SpanishSynonyms;
+					this.buttonReplace.Text = ThesaurusDialog.SpanishReplace;
+					this.buttonCancel.Text = ThesaurusDialog.SpanishCancel;
 					this.buttonHelp.Text = ThesaurusDialog.SpanishHelp;
-					this.buttonOptions.Text = "&Opciones...";
+					this.buttonOptions.Text = ThesaurusDialog.SpanishOptions;
 					this.Text = ThesaurusDialog.SpanishTitle;
 					break;
 				case AutomaticDialogEnum.GermanDialog:
@@ -356,7 +356,7 @@ namespace C1.Win.C1Thesaurus
 					this.buttonCancel.Text = ThesaurusDialog.GermanCancel;
 					this.buttonHelp.Text = ThesaurusDialog.GermanHelp;
 					this.buttonOptions.Text = ThesaurusDialog.GermanOptions;
-					this.Text = "Thesaurus";
+					this.Text = ThesaurusDialog.GermanTitle;
 					break;
 				case AutomaticDialogEnum.FrenchDialog:
 					this.labelLookedUp.Text = ThesaurusDialog.FrenchLookUp;
@@ -366,7 +366,7 @@ namespace C1.Win.C1Thesaurus
 					this.buttonCancel.Text = ThesaurusDialog.FrenchCancel;
 					this.buttonHelp.Text = ThesaurusDialog.FrenchHelp;
 					this.buttonOptions.Text = ThesaurusDialog.FrenchOptions;
-					this.Text = "Thesaurus";
+					this.Text = ThesaurusDialog.FrenchTitle;
 					break;
 			}
 			
