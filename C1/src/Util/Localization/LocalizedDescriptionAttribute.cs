@@ -26,9 +26,9 @@ namespace C1.Util.Localization
 				// translation keeps the given text.
 				if (keyProperty != null)
 				{
-					string str = Localizer.GetString(this.keyProperty);
-					if (str != null)
-						DescriptionValue = str;
+					string translation = Localizer.GetString(this.keyProperty);
+					if (translation != null)
+						DescriptionValue = translation;
 					keyProperty = null;
 				}
 				return base.Description;

@@ -22,8 +22,8 @@ namespace C1.Util.Localization
 		// A text with no translation comes back as given, so the result is never null.
 		internal static string GetString(string text)
 		{
-			string str = (string)(strings[text] ?? descriptions[text]);
-			return str != null ? str : text;
+			string translation = (string)(strings[text] ?? descriptions[text]);
+			return translation != null ? translation : text;
 		}
 
 		// Null when the category has no translation.
