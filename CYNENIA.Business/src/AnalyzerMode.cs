@@ -6,7 +6,7 @@ namespace CYNENIA.Business
     public enum AnalyzerMode
     {
         /// <summary>
-        /// Stored by the Analyzer but never read in the code shown.
+        /// Stored by the Analyzer but not read by it.
         /// </summary>
         Normal = 0,
         Debug = 1,

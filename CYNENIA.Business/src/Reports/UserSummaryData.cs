@@ -8,7 +8,7 @@ namespace CYNENIA.Business.Reports
     {
         #region "Constructors"
         /// <summary>
-        /// The range is stored but not used by the methods shown.
+        /// The range is stored but not used by any method.
         /// </summary>
         public UserSummaryData(TimeRange UserTimeRange)
         {
