@@ -51,7 +51,7 @@ namespace CYNENIA.Business.Reports
                   float correctAvgTimeSpent;
                   float avgTimeSpent_1;
                   float avgTimeSpent_2;
-                  if (_processSummaryDetailed[i].ActivityTypeID == 1)
+                  if (_processSummaryDetailed[i].ActivityTypeID == (int)ActivityTypes.ActivityType.Active)
                   {
                       avgTimeSpent_1 = _processSummaryDetailed[i].AvgTimeSpent;
                       avgTimeSpent_2 = _processSummaryDetailed[i + 1].AvgTimeSpent;
@@ -75,7 +75,7 @@ namespace CYNENIA.Business.Reports
                   // Calculate new average time spent
                   float tempAvgTimeSpent = (float)_processSummaryDetailed[i].TimeSpent / _processSummaryDetailed[i].NumberOfInstances;
                   float avgTimeSpent_1, avgTimeSpent_2;
-                  if (_processSummaryDetailed[i].ActivityTypeID == 1)
+                  if (_processSummaryDetailed[i].ActivityTypeID == (int)ActivityTypes.ActivityType.Active)
                   {
                      avgTimeSpent_1 = tempAvgTimeSpent;
                      avgTimeSpent_2 = 0f;
@@ -98,7 +98,7 @@ namespace CYNENIA.Business.Reports
                //Calculate new average time spent
                float tempAvgTimeSpent = (float)_processSummaryDetailed[i].TimeSpent / _processSummaryDetailed[i].NumberOfInstances;
                float avgTimeSpent_1, avgTimeSpent_2;
-               if (_processSummaryDetailed[i].ActivityTypeID == 1)
+               if (_processSummaryDetailed[i].ActivityTypeID == (int)ActivityTypes.ActivityType.Active)
                {
                   avgTimeSpent_1 = tempAvgTimeSpent;
                   avgTimeSpent_2 = 0f;

@@ -37,10 +37,10 @@ namespace CYNENIA.Business.Reports
 
                 // Activity types 1 to 4 each fill their own table. Each table is expected to hold
                 // one summed row per user, and only the first row per user is read below.
-                UserActivityTa.Fill(UserActivity_LA, 1, StartedOn, EndedOn);
-                UserActivityTa.Fill(UserActivity_DC, 2, StartedOn, EndedOn);
-                UserActivityTa.Fill(UserActivity_TC, 3, StartedOn, EndedOn);
-                UserActivityTa.Fill(UserActivity_DC_to_LA, 4, StartedOn, EndedOn);
+                UserActivityTa.Fill(UserActivity_LA, (int)ActivityTypes.ActivityType.Active, StartedOn, EndedOn);
+                UserActivityTa.Fill(UserActivity_DC, (int)ActivityTypes.ActivityType.Idle, StartedOn, EndedOn);
+                UserActivityTa.Fill(UserActivity_TC, (int)ActivityTypes.ActivityType.Disconnected, StartedOn, EndedOn);
+                UserActivityTa.Fill(UserActivity_DC_to_LA, (int)ActivityTypes.ActivityType.RemoteControl, StartedOn, EndedOn);
             }
             else
             {
@@ -52,10 +52,10 @@ namespace CYNENIA.Business.Reports
 
                 UsersWithActivitiesTa.FillByWorkingHours(UsersWithActivities, StartedOn, EndedOn, isWorkingDay);
 
-                UserActivityTa.FillByWorkingHours(UserActivity_LA, 1, StartedOn, EndedOn, isWorkingDay);
-                UserActivityTa.FillByWorkingHours(UserActivity_DC, 2, StartedOn, EndedOn, isWorkingDay);
-                UserActivityTa.FillByWorkingHours(UserActivity_TC, 3, StartedOn, EndedOn, isWorkingDay);
-                UserActivityTa.FillByWorkingHours(UserActivity_DC_to_LA, 4, StartedOn, EndedOn, isWorkingDay);
+                UserActivityTa.FillByWorkingHours(UserActivity_LA, (int)ActivityTypes.ActivityType.Active, StartedOn, EndedOn, isWorkingDay);
+                UserActivityTa.FillByWorkingHours(UserActivity_DC, (int)ActivityTypes.ActivityType.Idle, StartedOn, EndedOn, isWorkingDay);
+                UserActivityTa.FillByWorkingHours(UserActivity_TC, (int)ActivityTypes.ActivityType.Disconnected, StartedOn, EndedOn, isWorkingDay);
+                UserActivityTa.FillByWorkingHours(UserActivity_DC_to_LA, (int)ActivityTypes.ActivityType.RemoteControl, StartedOn, EndedOn, isWorkingDay);
             }
 
             // The same table instance is returned on every call, so a new call clears the result

@@ -106,19 +106,19 @@ namespace CYNENIA.Business.Reports
                   throw new Exception("CYNENIA Error: 215: HourStarted is greater than current hour!");
                }
 
-               if (rows[j].ActivityTypeID == 1)
+               if (rows[j].ActivityTypeID == (int)ActivityTypes.ActivityType.Active)
                {
                   minutesActive += minutesSpent;
                }
-               else if (rows[j].ActivityTypeID == 2)
+               else if (rows[j].ActivityTypeID == (int)ActivityTypes.ActivityType.Idle)
                {
                   minutesIdle += minutesSpent;
                }
-               else if (rows[j].ActivityTypeID == 3)
+               else if (rows[j].ActivityTypeID == (int)ActivityTypes.ActivityType.Disconnected)
                {
                   minutesKeyBoard += minutesSpent;
                }
-               else if (rows[j].ActivityTypeID == 4)
+               else if (rows[j].ActivityTypeID == (int)ActivityTypes.ActivityType.RemoteControl)
                {
                   minutesMouse += minutesSpent;
                }
