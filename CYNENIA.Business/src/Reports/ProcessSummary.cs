@@ -42,31 +42,31 @@ namespace CYNENIA.Business.Reports
                if (_processSummaryDetailed[i].ApplicationName == _processSummaryDetailed[i + 1].ApplicationName)
                {
                   //Get the Time Spent
-                  float timeified = _processSummaryDetailed[i].TimeSpent + _processSummaryDetailed[i + 1].TimeSpent;
+                  float timeSpent = _processSummaryDetailed[i].TimeSpent + _processSummaryDetailed[i + 1].TimeSpent;
 
                   //Get Number of Instances
                   float numOfInstances = _processSummaryDetailed[i].NumberOfInstances + _processSummaryDetailed[i + 1].NumberOfInstances;
 
                   //Get Avg Time Spent
                   float correctAvgTimeSpent;
-                  float avgTimeSpent_1;
-                  float avgTimeSpent_2;
+                  float avgTimeSpentActive;
+                  float avgTimeSpentIdle;
                   if (_processSummaryDetailed[i].ActivityTypeID == (int)ActivityTypes.ActivityType.Active)
                   {
-                      avgTimeSpent_1 = _processSummaryDetailed[i].AvgTimeSpent;
-                      avgTimeSpent_2 = _processSummaryDetailed[i + 1].AvgTimeSpent;
+                      avgTimeSpentActive = _processSummaryDetailed[i].AvgTimeSpent;
+                      avgTimeSpentIdle = _processSummaryDetailed[i + 1].AvgTimeSpent;
                   }
                   else
                   {
-                      avgTimeSpent_1 = _processSummaryDetailed[i + 1].AvgTimeSpent;
-                      avgTimeSpent_2 = _processSummaryDetailed[i].AvgTimeSpent;
+                      avgTimeSpentActive = _processSummaryDetailed[i + 1].AvgTimeSpent;
+                      avgTimeSpentIdle = _processSummaryDetailed[i].AvgTimeSpent;
                   }
 
-                  correctAvgTimeSpent = avgTimeSpent_1 + avgTimeSpent_2;
+                  correctAvgTimeSpent = avgTimeSpentActive + avgTimeSpentIdle;
 
                   dtProcessSummaryReport.AddProcessSummaryRow(_processSummaryDetailed[i].ApplicationName,
-                     Time.SecondsToHours(timeified), (int)numOfInstances, Time.SecondsToHours(correctAvgTimeSpent), Time.SecondsToHours(avgTimeSpent_1),
-                     Time.SecondsToHours(avgTimeSpent_2), Time.SecondsToString(timeified), Time.SecondsToString(correctAvgTimeSpent), Time.SecondsToString(avgTimeSpent_1), Time.SecondsToString(avgTimeSpent_2));
+                     Time.SecondsToHours(timeSpent), (int)numOfInstances, Time.SecondsToHours(correctAvgTimeSpent), Time.SecondsToHours(avgTimeSpentActive),
+                     Time.SecondsToHours(avgTimeSpentIdle), Time.SecondsToString(timeSpent), Time.SecondsToString(correctAvgTimeSpent), Time.SecondsToString(avgTimeSpentActive), Time.SecondsToString(avgTimeSpentIdle));
 
                   i++;
                }
@@ -74,22 +74,22 @@ namespace CYNENIA.Business.Reports
                {
                   // Calculate new average time spent
                   float tempAvgTimeSpent = (float)_processSummaryDetailed[i].TimeSpent / _processSummaryDetailed[i].NumberOfInstances;
-                  float avgTimeSpent_1, avgTimeSpent_2;
+                  float avgTimeSpentActive, avgTimeSpentIdle;
                   if (_processSummaryDetailed[i].ActivityTypeID == (int)ActivityTypes.ActivityType.Active)
                   {
-                     avgTimeSpent_1 = tempAvgTimeSpent;
-                     avgTimeSpent_2 = 0f;
+                     avgTimeSpentActive = tempAvgTimeSpent;
+                     avgTimeSpentIdle = 0f;
                   }
                   else
                   {
-                     avgTimeSpent_1 = 0f;
-                     avgTimeSpent_2 = tempAvgTimeSpent;
+                     avgTimeSpentActive = 0f;
+                     avgTimeSpentIdle = tempAvgTimeSpent;
                   }
 
                   // Add Row
                   dtProcessSummaryReport.AddProcessSummaryRow(_processSummaryDetailed[i].ApplicationName,
                      Time.SecondsToHours((float)_processSummaryDetailed[i].TimeSpent), _processSummaryDetailed[i].NumberOfInstances, Time.SecondsToHours(tempAvgTimeSpent),
-                     Time.SecondsToHours(avgTimeSpent_1), Time.SecondsToHours(avgTimeSpent_2), Time.SecondsToString(_processSummaryDetailed[i].TimeSpent), Time.SecondsToString(tempAvgTimeSpent), Time.SecondsToString(avgTimeSpent_1), Time.SecondsToString(avgTimeSpent_2));
+                     Time.SecondsToHours(avgTimeSpentActive), Time.SecondsToHours(avgTimeSpentIdle), Time.SecondsToString(_processSummaryDetailed[i].TimeSpent), Time.SecondsToString(tempAvgTimeSpent), Time.SecondsToString(avgTimeSpentActive), Time.SecondsToString(avgTimeSpentIdle));
                }
             }
             else
@@ -97,22 +97,22 @@ namespace CYNENIA.Business.Reports
                // This is the last row
                //Calculate new average time spent
                float tempAvgTimeSpent = (float)_processSummaryDetailed[i].TimeSpent / _processSummaryDetailed[i].NumberOfInstances;
-               float avgTimeSpent_1, avgTimeSpent_2;
+               float avgTimeSpentActive, avgTimeSpentIdle;
                if (_processSummaryDetailed[i].ActivityTypeID == (int)ActivityTypes.ActivityType.Active)
                {
-                  avgTimeSpent_1 = tempAvgTimeSpent;
-                  avgTimeSpent_2 = 0f;
+                  avgTimeSpentActive = tempAvgTimeSpent;
+                  avgTimeSpentIdle = 0f;
                }
                else
                {
-                  avgTimeSpent_1 = 0f;
-                  avgTimeSpent_2 = tempAvgTimeSpent;
+                  avgTimeSpentActive = 0f;
+                  avgTimeSpentIdle = tempAvgTimeSpent;
                }
 
                // Add Row
                dtProcessSummaryReport.AddProcessSummaryRow(_processSummaryDetailed[i].ApplicationName,
                   Time.SecondsToHours((float)_processSummaryDetailed[i].TimeSpent), _processSummaryDetailed[i].NumberOfInstances, Time.SecondsToHours(tempAvgTimeSpent),
-                  Time.SecondsToHours(avgTimeSpent_1), Time.SecondsToHours(avgTimeSpent_2), Time.SecondsToString(_processSummaryDetailed[i].TimeSpent), Time.SecondsToString(tempAvgTimeSpent), Time.SecondsToString(avgTimeSpent_1), Time.SecondsToString(avgTimeSpent_2));
+                  Time.SecondsToHours(avgTimeSpentActive), Time.SecondsToHours(avgTimeSpentIdle), Time.SecondsToString(_processSummaryDetailed[i].TimeSpent), Time.SecondsToString(tempAvgTimeSpent), Time.SecondsToString(avgTimeSpentActive), Time.SecondsToString(avgTimeSpentIdle));
             }
          }
 
