@@ -65,7 +65,7 @@ namespace CYNENIA.Business.Reports
          for (short currentHour = 0; currentHour < 24; currentHour++)
          {
             // Sums over many rows of one hour can pass a short's range, so they are ints.
-            int minutesIdle = 0, minutesActive = 0, minutesKeyBoard = 0, minutesMouse = 0, minutesSpent = 0;
+            int minutesIdle = 0, minutesActive = 0, minutesDisconnected = 0, minutesRemoteControl = 0, minutesSpent = 0;
             rows = (CYNENIA.Business.Data.TerminalServicesAnalytics.UserActivitiesRow[])userActivities.Select("HourStarted <=" + currentHour + " AND " +
                                           " HourEnded >=" + currentHour);
 
@@ -116,19 +116,19 @@ namespace CYNENIA.Business.Reports
                }
                else if (rows[j].ActivityTypeID == (int)ActivityTypes.ActivityType.Disconnected)
                {
-                  minutesKeyBoard += minutesSpent;
+                  minutesDisconnected += minutesSpent;
                }
                else if (rows[j].ActivityTypeID == (int)ActivityTypes.ActivityType.RemoteControl)
                {
-                  minutesMouse += minutesSpent;
+                  minutesRemoteControl += minutesSpent;
                }
             }
 
             dtUserActivitySummary.AddUserActivitySummaryRow(currentHour,
                                                             minutesActive,
                                                             minutesIdle,
-                                                            minutesKeyBoard,
-                                                            minutesMouse);
+                                                            minutesDisconnected,
+                                                            minutesRemoteControl);
          }
 
          return dtUserActivitySummary;
