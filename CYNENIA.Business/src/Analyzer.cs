@@ -105,12 +105,12 @@ namespace CYNENIA.Business
         /// <param name="TerminalServerID"></param>
         private void ExtractProcesses(int TerminalServerID, Hashtable ExistingUsers, Hashtable ExistingSessionNames)
         {
-            // lc counts the lines of one user's output; its first line, the header, is skipped.
-            int lc = 0;
-            string strLog;
+            // lineCount counts the lines of one user's output; its first line, the header, is skipped.
+            int lineCount = 0;
+            string line;
             Data.Process process = new Data.Process();
             ArrayList processes = new ArrayList();
-            string iUserName,sName,imageName;
+            string processUserName,sessionName,imageName;
             ArrayList images = new ArrayList();
             ICollection uKeys = ExistingUsers.Keys;
             string[] userNames = new string[ExistingUsers.Count];
@@ -120,34 +120,34 @@ namespace CYNENIA.Business
             foreach(string userName in userNames)
             {
                 StreamReader reader = Utilites.Console.Execute(Utilites.Console.CommandType.Process, userName);
-                lc = 0;
+                lineCount = 0;
                 while (!reader.EndOfStream)
                 {
-                    if (lc != 0)
+                    if (lineCount != 0)
                     {
-                        strLog = reader.ReadLine();
+                        line = reader.ReadLine();
                         process = new Data.Process();
                         // Fixed-width columns: user name from index 1 for 20 characters, session
                         // name from index 23 for 18 characters, image name from index 54 to the
                         // end. A shorter line throws ArgumentOutOfRangeException.
-                        iUserName = strLog.Substring(1, 20).Trim();
-                        sName = strLog.Substring(23, 18).Trim();
-                        imageName = strLog.Substring(54).Trim();
+                        processUserName = line.Substring(1, 20).Trim();
+                        sessionName = line.Substring(23, 18).Trim();
+                        imageName = line.Substring(54).Trim();
                         //This is the most common observation for a entry in the processes output
-                        if (imageName != "" && (ExistingSessionNames.ContainsKey(sName) || sName == ""))
+                        if (imageName != "" && (ExistingSessionNames.ContainsKey(sessionName) || sessionName == ""))
                         {
                             // When a session name is present, the user comes from the query user
                             // session map rather than from the process line. A process with an
                             // empty session name keeps the user name from its own column.
-                            if(sName != "")
+                            if(sessionName != "")
                             {
-                                iUserName = ExistingSessionNames[sName].ToString();
+                                processUserName = ExistingSessionNames[sessionName].ToString();
                             }
-                            if (ExistingUsers.ContainsKey(iUserName))
+                            if (ExistingUsers.ContainsKey(processUserName))
                             {
-                                process.UserName = iUserName;
-                                process.UserID = Convert.ToInt32(ExistingUsers[iUserName]);
-                                process.SessionName = sName;
+                                process.UserName = processUserName;
+                                process.UserID = Convert.ToInt32(ExistingUsers[processUserName]);
+                                process.SessionName = sessionName;
                                 process.Image = imageName;
                                 processes.Add(process);
                                 // Each distinct image is kept once so that StoreProcesess
@@ -159,7 +159,7 @@ namespace CYNENIA.Business
                             }
                             else
                             {
-                                _eventLogger.WriteError("Usernames collection does not contain username: " + iUserName);
+                                _eventLogger.WriteError("Usernames collection does not contain username: " + processUserName);
                             }
                         }
                     }
@@ -167,7 +167,7 @@ namespace CYNENIA.Business
                     {
                         reader.ReadLine();
                     }
-                    lc++;
+                    lineCount++;
                 }
             }
             StoreProcesess(processes, images, TerminalServerID);
@@ -180,59 +180,59 @@ namespace CYNENIA.Business
         private void ExtractQueryUser(int TerminalServerID, ref Hashtable ExistingUsers, ref Hashtable ExistingSessionNames)
         {
             StreamReader reader = Utilites.Console.Execute(Utilites.Console.CommandType.QueryUser, null);
-            int lc = 0;
-            string strLog, activityType;
-            Log lg = new Log();
+            int lineCount = 0;
+            string line, idleTime;
+            Log log = new Log();
             ArrayList logEntries = new ArrayList();
             while (!reader.EndOfStream)
             {
-                if (lc != 0)
+                if (lineCount != 0)
                 {
-                    strLog = reader.ReadLine();
+                    line = reader.ReadLine();
                     // Analyze returns, in order, user name, session name, connection type, state,
                     // and idle time.
-                    string[] logItems = QUserLine.Analyze(strLog);
-                    lg = new Log();
-                    lg.UserName = logItems[0];
-                    lg.SessionName = logItems[1];
-                    lg.ConnectionType = ConnectionTypes.GetConnectionType(logItems[2]);
-                    lg.ActivityType = _activityType.GetActivityType(logItems[3]);
-                    activityType = logItems[4].ToLower();
+                    string[] logItems = QUserLine.Analyze(line);
+                    log = new Log();
+                    log.UserName = logItems[0];
+                    log.SessionName = logItems[1];
+                    log.ConnectionType = ConnectionTypes.GetConnectionType(logItems[2]);
+                    log.ActivityType = _activityType.GetActivityType(logItems[3]);
+                    idleTime = logItems[4].ToLower();
                     // A session reported as active but with an idle-time value (anything other
                     // than "." or a "none" label) is recorded as idle.
-                    if (activityType != "." && !_timeNoneLabels.ContainsKey(activityType) && lg.ActivityType ==  CYNENIA.Business.Data.ActivityTypes.ActivityType.Active)
+                    if (idleTime != "." && !_timeNoneLabels.ContainsKey(idleTime) && log.ActivityType ==  CYNENIA.Business.Data.ActivityTypes.ActivityType.Active)
                     {
-                        lg.ActivityType = CYNENIA.Business.Data.ActivityTypes.ActivityType.Idle;
+                        log.ActivityType = CYNENIA.Business.Data.ActivityTypes.ActivityType.Idle;
                     }
-                    logEntries.Add(lg);
+                    logEntries.Add(log);
                     // Only active and idle sessions are added to the session map, so processes in
                     // other states are never attributed to a user.
-                    if (lg.ActivityType == CYNENIA.Business.Data.ActivityTypes.ActivityType.Idle || lg.ActivityType == CYNENIA.Business.Data.ActivityTypes.ActivityType.Active)
+                    if (log.ActivityType == CYNENIA.Business.Data.ActivityTypes.ActivityType.Idle || log.ActivityType == CYNENIA.Business.Data.ActivityTypes.ActivityType.Active)
                     {
-                        if (!ExistingSessionNames.ContainsKey(lg.SessionName))
+                        if (!ExistingSessionNames.ContainsKey(log.SessionName))
                         {
-                            ExistingSessionNames.Add(lg.SessionName, lg.UserName);
+                            ExistingSessionNames.Add(log.SessionName, log.UserName);
                         }
                         else
                         {
                             // A session name that appears twice keeps its first user; the
                             // duplicate is only logged as a warning.
-                            _eventLogger.WriteWarning("CYNENIA Error 101:\n" + lg.SessionName + "\n" + ExistingSessionNames[lg.SessionName] + "\n" + lg.SessionName + "\n" + lg.UserName);
+                            _eventLogger.WriteWarning("CYNENIA Error 101:\n" + log.SessionName + "\n" + ExistingSessionNames[log.SessionName] + "\n" + log.SessionName + "\n" + log.UserName);
                         }
                     }
                 }
                 else
                 {
-                    strLog = reader.ReadLine();
-                    string testString = strLog.ToLower();
+                    line = reader.ReadLine();
+                    string header = line.ToLower();
                     // The first line must be the column header, which contains "id". Any other
                     // output aborts the whole sample with an exception.
-                    if (!testString.Contains("id"))
+                    if (!header.Contains("id"))
                     {
                         throw new Exception("CYNENIA's Input line was not in correct format!");
                     }
                 }
-                lc++;
+                lineCount++;
             }
             // Returns the user-name-to-ID map after any new users have been inserted.
             ExistingUsers = StoreQueryUser(logEntries, TerminalServerID);
@@ -267,14 +267,14 @@ namespace CYNENIA.Business
                 processesAdapter.Update(processesTable);
                 processesAdapter.Fill(processesTable);
             }
-            Hashtable pList = new Hashtable();
+            Hashtable processIDs = new Hashtable();
             for (int i = 0; i < processesTable.Count; i++)
             {
                 // The check uses the stored name, but the key is added lower-cased. Two names that
                 // differ only in case would throw on Add.
-                if (!pList.ContainsKey(processesTable[i].Name)  && processesTable[i].Log == true)
+                if (!processIDs.ContainsKey(processesTable[i].Name)  && processesTable[i].Log == true)
                 {
-                    pList.Add(processesTable[i].Name.ToLower(), processesTable[i].ProcessID);
+                    processIDs.Add(processesTable[i].Name.ToLower(), processesTable[i].ProcessID);
                 }
             }
             RunningProcessesTableAdapter runningProcessesAdapter = new RunningProcessesTableAdapter();
@@ -304,14 +304,14 @@ namespace CYNENIA.Business
                 RunningProcesses[j].Running = false;
             }
             int processId;
-            int s;
+            int elapsedSeconds;
             ProcessList ActiveProcesses = new ProcessList();
-            TerminalServicesLog.RunningProcessesRow rpr;
+            TerminalServicesLog.RunningProcessesRow runningProcess;
             foreach (Data.Process process in ProcessEntries)
             {
                 // A missing or unlogged image gives a null lookup, which converts to 0, so that
                 // process is skipped.
-                processId = Convert.ToInt32(pList[process.Image.ToString().ToLower()]);
+                processId = Convert.ToInt32(processIDs[process.Image.ToString().ToLower()]);
                 // Each user and process pair is counted once per sample, however many instances of
                 // it are running.
                 if (processId != 0 && !ActiveProcesses.ContainsUserProcessKey(process.UserID, processId))
@@ -322,9 +322,9 @@ namespace CYNENIA.Business
                     // started under the user's open activity.
                     if (!closedInterval && IsProcessRunning(processId, process.UserID, RunningProcesses, InProgressActivities))
                     {
-                        rpr = (TerminalServicesLog.RunningProcessesRow)RunningProcesses.Select("ProcessID = " + processId.ToString() + " AND UserID=" + process.UserID.ToString())[0];
-                        rpr.Running = true;
-                        RunningProcesses.Select("ProcessID = " + processId.ToString() + " AND UserID=" + process.UserID.ToString())[0] = rpr;
+                        runningProcess = (TerminalServicesLog.RunningProcessesRow)RunningProcesses.Select("ProcessID = " + processId.ToString() + " AND UserID=" + process.UserID.ToString())[0];
+                        runningProcess.Running = true;
+                        RunningProcesses.Select("ProcessID = " + processId.ToString() + " AND UserID=" + process.UserID.ToString())[0] = runningProcess;
                     }
                     else
                     {
@@ -339,8 +339,8 @@ namespace CYNENIA.Business
                             {
                                 // Seconds already elapsed past the interval end; for example, a
                                 // tick at 10:00:30 with an interval ending at 10:00:00 gives 30.
-                                s = (int)(_currentTime - timeInterval.IntervalEnd).TotalSeconds;
-                                RunningProcesses.AddRunningProcessesRow(processId, timeInterval.IntervalStart, _currentTime, s, true, TerminalServerID, activity.ActivityID, process.UserID, timeInterval.CurrentTickWorkingHours());
+                                elapsedSeconds = (int)(_currentTime - timeInterval.IntervalEnd).TotalSeconds;
+                                RunningProcesses.AddRunningProcessesRow(processId, timeInterval.IntervalStart, _currentTime, elapsedSeconds, true, TerminalServerID, activity.ActivityID, process.UserID, timeInterval.CurrentTickWorkingHours());
                             }
                         }
                         else
@@ -398,7 +398,7 @@ namespace CYNENIA.Business
             ActivitiesTableAdapter activitiesAdapter = new ActivitiesTableAdapter();
             TerminalServicesLog.ActivitiesDataTable inProgressActivities = new TerminalServicesLog.ActivitiesDataTable();
             activitiesAdapter.FillInProgressActivies(inProgressActivities,TerminalServerID);
-            int s;
+            int elapsedSeconds;
             TimeInterval timeInterval = new TimeInterval(_currentTime);
             bool closedInterval = timeInterval.CloseInterval();
             UserIDSesssionNameCollection activeSessions = new UserIDSesssionNameCollection();
@@ -458,14 +458,14 @@ namespace CYNENIA.Business
                                 // the seconds already elapsed after the boundary.
                                 currentActivity.EndedOn = timeInterval.IntervalEnd;
                                 currentActivity.TimeSpent = (int)(currentActivity.EndedOn - currentActivity.StartedOn).TotalSeconds;
-                                s = (int)(_currentTime - timeInterval.IntervalEnd).TotalSeconds;
+                                elapsedSeconds = (int)(_currentTime - timeInterval.IntervalEnd).TotalSeconds;
                                 inProgressActivities.AddActivitiesRow(
                                         userID,
                                         Convert.ToInt32(log.ActivityType),
                                         Convert.ToInt32(log.ConnectionType),
                                         timeInterval.IntervalStart,
                                         _currentTime,
-                                        s,
+                                        elapsedSeconds,
                                         true,
                                         log.SessionName,
                                         TerminalServerID,
