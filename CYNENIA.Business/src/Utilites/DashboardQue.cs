@@ -55,19 +55,19 @@ namespace CYNENIA.Business.Utilites
         public DashboardPair[] Values()
         {
             // the size of the new array is the same size as the queue
-            int gc = this.Count;
-            DashboardPair[] rVal = new DashboardPair[gc];
+            int count = this.Count;
+            DashboardPair[] values = new DashboardPair[count];
             // we start with the last index of the new array, and from there decrease it by one,
             // that way the peek is always the last index
-            int index = gc - 1; 
+            int index = count - 1; 
             // Values are written from the end of the array backwards; this relies on the
             // enumeration order of Que.
-            foreach (DashboardPair dp in this)
+            foreach (DashboardPair pair in this)
             {
-                rVal[index] = dp;
+                values[index] = pair;
                 index--;
             }
-            return rVal;
+            return values;
         }
         #endregion
     }
