@@ -339,7 +339,7 @@ namespace CYNENIA.Business.Reports
         private void ClearHourValues()
         {
             int j = 0;
-            int test = 0;
+            int dayEnd = 0;
 
             // we cycle through each day and stuff each of its 24 hours with zeros
             // to clear out the hourly numbers
@@ -347,10 +347,10 @@ namespace CYNENIA.Business.Reports
             {
 
                 // Each day covers 24 consecutive slots, i*24 through i*24+23.
-                test = i * 24 + 24;
+                dayEnd = i * 24 + 24;
 
                 // get the index of the array, stuff it with zero, and move on to the next row
-                for (j = i * 24; j < test; j++)
+                for (j = i * 24; j < dayEnd; j++)
                 {
                     _activeDistribution[j] = 0;
                     _idleDistribution[j] = 0;
