@@ -78,10 +78,10 @@ namespace CYNENIA.Service
                 // Get time interval
                 _timeInterval = Options.GetInterval();
                 
-                TimerCallback timerCalb = new TimerCallback(DoWork);
+                TimerCallback timerCallback = new TimerCallback(DoWork);
                 // Keeping the timer in a field stops it from being garbage collected while the
                 // service runs.
-                _serviceTimer = new Timer(timerCalb, null, _startInterval, _timeInterval);
+                _serviceTimer = new Timer(timerCallback, null, _startInterval, _timeInterval);
             }
             catch (Exception ex)
             {

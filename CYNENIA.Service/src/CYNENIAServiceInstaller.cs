@@ -25,21 +25,21 @@ namespace CYNENIA.Service
 
             // ServiceName must match the name used by ServiceBase and by the ServiceController
             // below.
-            ServiceInstaller svInst = new ServiceInstaller 
+            ServiceInstaller serviceInstaller = new ServiceInstaller 
             {
                 DisplayName = "CYNENIA Service", 
                 ServiceName = "CYNENIAService", 
                 StartType = ServiceStartMode.Automatic 
             };
-            Installers.Add(svInst);
+            Installers.Add(serviceInstaller);
 
-            ServiceProcessInstaller controlInstaller = new ServiceProcessInstaller()
+            ServiceProcessInstaller processInstaller = new ServiceProcessInstaller()
             {
                 Account = ServiceAccount.LocalSystem,
                 Username = null,
                 Password = null
             };
-            this.Installers.Add(controlInstaller);
+            this.Installers.Add(processInstaller);
         }
 
         protected string ConfigFilename
