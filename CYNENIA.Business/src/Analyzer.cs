@@ -311,7 +311,7 @@ namespace CYNENIA.Business
             {
                 // A missing or unlogged image gives a null lookup, which converts to 0, so that
                 // process is skipped.
-                processId = Convert.ToInt32(processIDs[process.Image.ToString().ToLower()]);
+                processId = Convert.ToInt32(processIDs[process.Image.ToLower()]);
                 // Each user and process pair is counted once per sample, however many instances of
                 // it are running.
                 if (processId != 0 && !ActiveProcesses.ContainsUserProcessKey(process.UserID, processId))

@@ -79,7 +79,7 @@ namespace CYNENIA.Business.Reports
                   }
                   else if (rows[j].HourEnded == currentHour)
                   {
-                     minutesSpent = (short)rows[j].EndedOn.Minute;
+                     minutesSpent = rows[j].EndedOn.Minute;
                   }
                   else
                   {
@@ -90,11 +90,11 @@ namespace CYNENIA.Business.Reports
                {
                   if (rows[j].HourEnded > currentHour)
                   {
-                     minutesSpent = Convert.ToInt16(60 - rows[j].StartedOn.Minute);
+                     minutesSpent = 60 - rows[j].StartedOn.Minute;
                   }
                   else if (rows[j].HourEnded == currentHour)
                   {
-                     minutesSpent = Convert.ToInt16(rows[j].EndedOn.Minute - rows[j].StartedOn.Minute);
+                     minutesSpent = rows[j].EndedOn.Minute - rows[j].StartedOn.Minute;
                   }
                   else 
                   {

@@ -55,7 +55,7 @@ namespace CYNENIA.Business.Reports
             // bucket of the first activity's start time.
             if (userActivities.Count > 0)
             {
-                DateTime startTime = ((CYNENIA.Business.Data.TerminalServicesLog.ActivitiesRow)userActivities[0]).StartedOn;
+                DateTime startTime = userActivities[0].StartedOn;
                 _data.Add(startTime, userActivityCollection);
                 _bodyData.Add(startTime, userActivityCollection);
             }
