@@ -389,24 +389,24 @@ namespace CYNENIA.Business.Reports
         {
            
 
-            ActivArr[CurDayIndex] = (int)ActivArr[CurDayIndex] + ActivCol.InprogressTimeActive(); ;
-            IdleArr[CurDayIndex] = (int)IdleArr[CurDayIndex] + ActivCol.InprogressTimeIdle(); ;
-            NotPresArr[CurDayIndex] = (int)NotPresArr[CurDayIndex] + ActivCol.InprogressTimeNotPresent(); ;
+            ActivArr[CurDayIndex] = (int)ActivArr[CurDayIndex] + ActivCol.InprogressTimeActive();
+            IdleArr[CurDayIndex] = (int)IdleArr[CurDayIndex] + ActivCol.InprogressTimeIdle();
+            NotPresArr[CurDayIndex] = (int)NotPresArr[CurDayIndex] + ActivCol.InprogressTimeNotPresent();
             // The total is recomputed as active plus idle after both have been added to, not
             // accumulated separately.
-            TotalActArr[CurDayIndex] = ((int)ActivArr[CurDayIndex] + (int)IdleArr[CurDayIndex]); ;
+            TotalActArr[CurDayIndex] = ((int)ActivArr[CurDayIndex] + (int)IdleArr[CurDayIndex]);
 
-            ActivArrCon[CurDayIndex] = (int)ActivArrCon[CurDayIndex] + ActivCol.InprogressTimeActiveByConnection(ConnectionTypes.ConnectionType.Console); ;
-            IdleArrCon[CurDayIndex] = (int)IdleArrCon[CurDayIndex] + ActivCol.InprogressTimeIdleByConnection(ConnectionTypes.ConnectionType.Console); ;
-            NotPresArrCon[CurDayIndex] = (int)NotPresArrCon[CurDayIndex] + ActivCol.InprogressTimeNotPresentByConnection(ConnectionTypes.ConnectionType.Console); ;
+            ActivArrCon[CurDayIndex] = (int)ActivArrCon[CurDayIndex] + ActivCol.InprogressTimeActiveByConnection(ConnectionTypes.ConnectionType.Console);
+            IdleArrCon[CurDayIndex] = (int)IdleArrCon[CurDayIndex] + ActivCol.InprogressTimeIdleByConnection(ConnectionTypes.ConnectionType.Console);
+            NotPresArrCon[CurDayIndex] = (int)NotPresArrCon[CurDayIndex] + ActivCol.InprogressTimeNotPresentByConnection(ConnectionTypes.ConnectionType.Console);
  
-            ActivArrRdp[CurDayIndex] = (int)ActivArrRdp[CurDayIndex] + ActivCol.InprogressTimeActiveByConnection(ConnectionTypes.ConnectionType.RDP); ;
-            IdleArrRdp[CurDayIndex] = (int)IdleArrRdp[CurDayIndex] + ActivCol.InprogressTimeIdleByConnection(ConnectionTypes.ConnectionType.RDP); ;
-            NotPresArrRdp[CurDayIndex] = (int)NotPresArrRdp[CurDayIndex] + ActivCol.InprogressTimeNotPresentByConnection(ConnectionTypes.ConnectionType.RDP); ;
+            ActivArrRdp[CurDayIndex] = (int)ActivArrRdp[CurDayIndex] + ActivCol.InprogressTimeActiveByConnection(ConnectionTypes.ConnectionType.RDP);
+            IdleArrRdp[CurDayIndex] = (int)IdleArrRdp[CurDayIndex] + ActivCol.InprogressTimeIdleByConnection(ConnectionTypes.ConnectionType.RDP);
+            NotPresArrRdp[CurDayIndex] = (int)NotPresArrRdp[CurDayIndex] + ActivCol.InprogressTimeNotPresentByConnection(ConnectionTypes.ConnectionType.RDP);
 
-            ActivArrIca[CurDayIndex] = (int)ActivArrIca[CurDayIndex] + ActivCol.InprogressTimeActiveByConnection(ConnectionTypes.ConnectionType.ICA); ;
-            IdleArrIca[CurDayIndex] = (int)IdleArrIca[CurDayIndex] + ActivCol.InprogressTimeIdleByConnection(ConnectionTypes.ConnectionType.ICA); ;
-            NotPresArrIca[CurDayIndex] = (int)NotPresArrIca[CurDayIndex] + ActivCol.InprogressTimeNotPresentByConnection(ConnectionTypes.ConnectionType.ICA); ;
+            ActivArrIca[CurDayIndex] = (int)ActivArrIca[CurDayIndex] + ActivCol.InprogressTimeActiveByConnection(ConnectionTypes.ConnectionType.ICA);
+            IdleArrIca[CurDayIndex] = (int)IdleArrIca[CurDayIndex] + ActivCol.InprogressTimeIdleByConnection(ConnectionTypes.ConnectionType.ICA);
+            NotPresArrIca[CurDayIndex] = (int)NotPresArrIca[CurDayIndex] + ActivCol.InprogressTimeNotPresentByConnection(ConnectionTypes.ConnectionType.ICA);
         }
         #endregion
 
