@@ -44,10 +44,10 @@ namespace CYNENIA.Analytics
 			// Adds 10% headroom and rounds up. Active 9 and Idle 4 give ceil(9.9) = 10.
 			return (int)Math.Ceiling(Math.Max(ActiveUsers,IdleUsers) * 1.1);
 		}
-		private int MaxValue_NoIncrease(float ActiveUsers,float IdleUsers)
+		private int MaxValue_NoIncrease(float CurrentMax,float Value)
 		{
 			// Rounds the larger value up with no headroom. 60 and 72.3 give 73.
-			return (int)Math.Ceiling(Math.Max(ActiveUsers,IdleUsers));
+			return (int)Math.Ceiling(Math.Max(CurrentMax,Value));
 		}
 
 		public CYNENIAChart(int RefreshRate,DashboardPair[] DashboardPairs)
@@ -118,31 +118,31 @@ namespace CYNENIA.Analytics
 			AxisY.Text = "Sessions";
 
 			_mainChart.ChartGroups[0].ChartData.SeriesList.RemoveAll();
-			ChartDataSeries x = _mainChart.ChartGroups[0].ChartData.SeriesList.AddNewSeries();
-			x.SymbolStyle.Shape = SymbolShapeEnum.None;
-			x.LineStyle.Color = Color.LawnGreen;
-			x.PointData.Length = 20;
-			x.Label = "Active sessions";
+			ChartDataSeries active = _mainChart.ChartGroups[0].ChartData.SeriesList.AddNewSeries();
+			active.SymbolStyle.Shape = SymbolShapeEnum.None;
+			active.LineStyle.Color = Color.LawnGreen;
+			active.PointData.Length = 20;
+			active.Label = "Active sessions";
 
-			ChartDataSeries y = _mainChart.ChartGroups[0].ChartData.SeriesList.AddNewSeries();
-			y.SymbolStyle.Shape = SymbolShapeEnum.None;
-			y.LineStyle.Color = Color.Red;
-			y.PointData.Length = 20;
-			y.Label = "Idle sessions";
+			ChartDataSeries idle = _mainChart.ChartGroups[0].ChartData.SeriesList.AddNewSeries();
+			idle.SymbolStyle.Shape = SymbolShapeEnum.None;
+			idle.LineStyle.Color = Color.Red;
+			idle.PointData.Length = 20;
+			idle.Label = "Idle sessions";
 			#endregion
 
 			AxisX.ValueLabels.Clear();
 			AxisX.AnnoMethod = AnnotationMethodEnum.ValueLabels;
 
 
-			x.LineStyle.Thickness = 2;
-			y.LineStyle.Thickness = 2;
+			active.LineStyle.Thickness = 2;
+			idle.LineStyle.Thickness = 2;
 			// DashboardPairs must hold at least 20 entries, or this throws. Point i sits at x = i
 			// and is labelled with its age. With RefreshRate 5, index 3 reads "-15s".
-			for(int i = 0;i < x.PointData.Length;i++)
+			for(int i = 0;i < active.PointData.Length;i++)
 			{
-				x.PointData[i] = new PointF(i,DashboardPairs[i].Active);
-				y.PointData[i] = new PointF(i,DashboardPairs[i].Idle);
+				active.PointData[i] = new PointF(i,DashboardPairs[i].Active);
+				idle.PointData[i] = new PointF(i,DashboardPairs[i].Idle);
 				AxisX.ValueLabels.Add(i,(-1*i*RefreshRate).ToString()+"s");
 			}
 		}
@@ -162,20 +162,20 @@ namespace CYNENIA.Analytics
 			
 			// Relies on the order the dashboard constructor added the series: active at index 0,
 			// idle at index 1. Only valid on a chart built by that constructor.
-			ChartDataSeries x = _mainChart.ChartGroups[0].ChartData.SeriesList[0];
-			ChartDataSeries y = _mainChart.ChartGroups[0].ChartData.SeriesList[1];
+			ChartDataSeries active = _mainChart.ChartGroups[0].ChartData.SeriesList[0];
+			ChartDataSeries idle = _mainChart.ChartGroups[0].ChartData.SeriesList[1];
 			// Needs at least as many pairs as points (20). Only points whose value changed are
 			// rewritten.
-			for (int i = 0;i < x.PointData.Length;i++)
+			for (int i = 0;i < active.PointData.Length;i++)
 			{
-				PointF cur = (PointF)x.PointData[i];
+				PointF cur = (PointF)active.PointData[i];
 				if (cur.Y != DashboardPairs[i].Active)
 				{
-					x.PointData[i] = new PointF(i,DashboardPairs[i].Active);
+					active.PointData[i] = new PointF(i,DashboardPairs[i].Active);
 				}
-				if (((PointF)y.PointData[i]).Y != DashboardPairs[i].Idle)
+				if (((PointF)idle.PointData[i]).Y != DashboardPairs[i].Idle)
 				{
-					y.PointData[i] = new PointF(i,DashboardPairs[i].Idle);
+					idle.PointData[i] = new PointF(i,DashboardPairs[i].Idle);
 				}
 			}
 		}
@@ -436,9 +436,9 @@ namespace CYNENIA.Analytics
 				for (int pointIndex =0;pointIndex <= pointCount-1; pointIndex++)
 				{
 					C1.Win.C1Chart.Label l = lc.AddNewLabel();
-					DateTime y1 = (DateTime)cds.Y[pointIndex];
-					DateTime y2 = (DateTime)cds.Y1[pointIndex];
-					l.Text = y1.ToString("ddMMM") + "-" + y2.ToString("ddMMM");
+					DateTime start = (DateTime)cds.Y[pointIndex];
+					DateTime end = (DateTime)cds.Y1[pointIndex];
+					l.Text = start.ToString("ddMMM") + "-" + end.ToString("ddMMM");
 					l.AttachMethod = AttachMethodEnum.DataIndex;
 					l.AttachMethodData.GroupIndex = 0;
 					l.AttachMethodData.SeriesIndex = serieIndex;
@@ -454,10 +454,10 @@ namespace CYNENIA.Analytics
 		{
 			// Each call adds one series, coloured by the activity type. startTimes feed Y and
 			// endTimes feed Y1 index by index, so the two arrays should be the same length.
-			ChartDataSeries cds1 = cdsc.AddNewSeries();
-			cds1.LineStyle.Color = Style.Color.ActivityTypeColor(ActivityType);
-			cds1.Y.CopyDataIn(startTimes);
-			cds1.Y1.CopyDataIn(endTimes);
+			ChartDataSeries series = cdsc.AddNewSeries();
+			series.LineStyle.Color = Style.Color.ActivityTypeColor(ActivityType);
+			series.Y.CopyDataIn(startTimes);
+			series.Y1.CopyDataIn(endTimes);
 		}
 
 		private ChartDataSeriesCollection InitalizeGanttChart()
@@ -528,10 +528,10 @@ namespace CYNENIA.Analytics
 		/// Panels are recoloured only when the legend is shown. While it is hidden, they keep their
 		/// designer colours.
 		/// </summary>
-		public void InitializeLegend(bool State)
+		public void InitializeLegend(bool ShowLegend)
 		{
-			legendPanel.Visible = State;
-			if (State)
+			legendPanel.Visible = ShowLegend;
+			if (ShowLegend)
 			{
 				activeUsersPanel.BackColor = Style.Color.ActivityTypeColor(ActivityType.Active);
 				idlePanel.BackColor = Style.Color.ActivityTypeColor(ActivityType.Idle);
