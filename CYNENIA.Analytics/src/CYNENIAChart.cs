@@ -168,8 +168,7 @@ namespace CYNENIA.Analytics
 			// rewritten.
 			for (int i = 0;i < active.PointData.Length;i++)
 			{
-				PointF cur = (PointF)active.PointData[i];
-				if (cur.Y != DashboardPairs[i].Active)
+				if (((PointF)active.PointData[i]).Y != DashboardPairs[i].Active)
 				{
 					active.PointData[i] = new PointF(i,DashboardPairs[i].Active);
 				}
@@ -258,7 +257,7 @@ namespace CYNENIA.Analytics
 			// by Dates.DateValue.
 			for(int i = 0;i < s.PointData.Length;i++)
 			{
-				s.PointData[i] = new PointF(i+1,(float)Values[i].Total);
+				s.PointData[i] = new PointF(i+1,Values[i].Total);
 				AxisX.ValueLabels.Add(i+1,Dates.DateValue(Values[i].Date));
 			}
 			AxisX.AnnoMethod = AnnotationMethodEnum.ValueLabels;
@@ -407,12 +406,12 @@ namespace CYNENIA.Analytics
 				// plain day numbers.
 				if (WeeklyReport)
 				{
-					s.PointData[i] = new PointF(i+1,(float)Activities[i].Total);
+					s.PointData[i] = new PointF(i+1,Activities[i].Total);
 					AxisX.ValueLabels.Add(i+1,WeekDays.WeekDay(i+1));
 				}
 				else
 				{
-					s.PointData[i] = new PointF(i+1,(float)Activities[i].Total);
+					s.PointData[i] = new PointF(i+1,Activities[i].Total);
 					AxisX.ValueLabels.Add(i+1,Convert.ToString(i+1));
 				}
 			}
@@ -428,7 +427,6 @@ namespace CYNENIA.Analytics
 			LabelsCollection lc = cl.LabelsCollection;
 			lc.Clear();
 
-			int serieCount = cdsc.Count;
 			for (int serieIndex =0;serieIndex <= cdsc.Count-1; serieIndex++)
 			{
 				ChartDataSeries cds = cdsc[serieIndex];
@@ -612,15 +610,15 @@ namespace CYNENIA.Analytics
 			// The empty labels at 0 and 25 pad both ends of the 0..25 axis.
 			for(int i = 0;i < 24;i++)
 			{
-				active.PointData[i] = new PointF(i+1,(float)UserActivitiesSummary[i].Active);
+				active.PointData[i] = new PointF(i+1,UserActivitiesSummary[i].Active);
 				// MaxGrid keeps the running ceiling of every value seen across all four states.
 				// With MaxGrid 60 and a value of 72.3, it becomes 73.
 				MaxGrid = this.MaxValue_NoIncrease(MaxGrid,UserActivitiesSummary[i].Active);
-				idle.PointData[i] = new PointF(i+1,(float)UserActivitiesSummary[i].Idle);
+				idle.PointData[i] = new PointF(i+1,UserActivitiesSummary[i].Idle);
 				MaxGrid = this.MaxValue_NoIncrease(MaxGrid,UserActivitiesSummary[i].Idle);
-				disconnect.PointData[i] = new PointF(i+1,(float)UserActivitiesSummary[i].Disconnected);
+				disconnect.PointData[i] = new PointF(i+1,UserActivitiesSummary[i].Disconnected);
 				MaxGrid = this.MaxValue_NoIncrease(MaxGrid,UserActivitiesSummary[i].Disconnected);
-				rctrl.PointData[i] = new PointF(i+1,(float)UserActivitiesSummary[i].RCtrl);
+				rctrl.PointData[i] = new PointF(i+1,UserActivitiesSummary[i].RCtrl);
 				MaxGrid = this.MaxValue_NoIncrease(MaxGrid,UserActivitiesSummary[i].RCtrl);
 				AxisX.ValueLabels.Add(i+1,i.ToString());
 			}
