@@ -1536,7 +1536,7 @@ namespace CYNENIA.Analytics
             double total = 0;
             double active = 0;
             double idle = 0;
-            double disco = 0;
+            double disconnected = 0;
             double remoteControl = 0;
 
             if (Results.Count > 0)
@@ -1545,16 +1545,16 @@ namespace CYNENIA.Analytics
                 {
                     active += Results[i].ActiveTime;
                     idle += Results[i].IdleTime;
-                    disco += Results[i].DisconnectedTime;
+                    disconnected += Results[i].DisconnectedTime;
                     remoteControl += Results[i].RemoteControlTime;
                 }
 
                 // If all three sums are zero, each share is NaN from 0/0 in double arithmetic.
-                total = active + idle + disco;
+                total = active + idle + disconnected;
 
-                double[] results = new double[] { active / total, idle / total, disco / total, remoteControl / total};
+                double[] shares = new double[] { active / total, idle / total, disconnected / total, remoteControl / total};
 
-                this._mainChart = new CYNENIAChart(results);
+                this._mainChart = new CYNENIAChart(shares);
 
                 this.AddToPanel(this._p11, this._mainChart);
 
@@ -2175,29 +2175,29 @@ namespace CYNENIA.Analytics
         private void InitializeUserProcessSummaryReport()
         {
             CYNENIA.Business.Reports.UserActivities activities = new CYNENIA.Business.Reports.UserActivities();
-            CYNENIA.Business.Reports.ProcessSummary data = new ProcessSummary();
+            CYNENIA.Business.Reports.ProcessSummary processSummary = new ProcessSummary();
 
             int UserID = this.CurrentUserID();
 
             CYNENIA.Business.Data.TerminalServicesAnalytics.UserActivitySummaryDataTable UserActivities;
-            CYNENIA.Business.Data.TerminalServicesAnalytics.ProcessSummaryDataTable UserSummaryData;
+            CYNENIA.Business.Data.TerminalServicesAnalytics.ProcessSummaryDataTable ProcessSummaryData;
 
             if (UserID != -1)
             {
                 UserActivities = activities.GetUserActivities(StartDate, EndDate, this.CurrentUserID(), UserSummaryType.Days);
-                UserSummaryData = data.GetProcessSummary(CurrentUserID(), StartDate, EndDate);
+                ProcessSummaryData = processSummary.GetProcessSummary(CurrentUserID(), StartDate, EndDate);
             }
             else
             {
                 UserActivities = activities.GetUserActivities(this.StartDate, this.EndDate, UserSummaryType.Days);
-                UserSummaryData = data.GetProcessSummary(StartDate, EndDate);
+                ProcessSummaryData = processSummary.GetProcessSummary(StartDate, EndDate);
             }
 
-            if (UserSummaryData.Count > 0)
+            if (ProcessSummaryData.Count > 0)
             {
                 this._mainChart = new CYNENIAChart(UserActivities);
                 this.AddToPanel(this._p11, this._mainChart);
-                this.CreateGrid(UserSummaryData);
+                this.CreateGrid(ProcessSummaryData);
                 this.SetReportState(ReportState.Normal);
             }
             else
@@ -2250,8 +2250,8 @@ namespace CYNENIA.Analytics
             // Needs both a user and a process; if either is "(all)", the prompt is shown instead.
             if (this.CurrentUserID() != -1 && this.CurrentProcessID() != -1)
             {
-                NumberOfProcessInstances IC = new NumberOfProcessInstances();
-                CYNENIA.Business.Data.TerminalServicesAnalytics.NumberOfProcessInstancesDataTable data = IC.ProcessInstances(this.CurrentUserID(), this.CurrentProcessID(), this.StartDate, this.EndDate);
+                NumberOfProcessInstances report = new NumberOfProcessInstances();
+                CYNENIA.Business.Data.TerminalServicesAnalytics.NumberOfProcessInstancesDataTable data = report.ProcessInstances(this.CurrentUserID(), this.CurrentProcessID(), this.StartDate, this.EndDate);
 
                 if (data.Count > 0)
                 {
@@ -2588,25 +2588,25 @@ namespace CYNENIA.Analytics
         /// Moves the chart rectangle right by its width plus a 6-unit gap. It wraps to the next row
         /// past the right margin and starts a new PDF page past the bottom margin.
         /// </summary>
-        private RectangleF NextChartRect(RectangleF rc, RectangleF rcPage)
+        private RectangleF NextChartRect(RectangleF chartRect, RectangleF pageRect)
 		{
 			// go to next position
-			rc.Offset(rc.Width + 6, 0);
+			chartRect.Offset(chartRect.Width + 6, 0);
 
             // wrap if necessary
-			if (rc.Right > rcPage.Right)
+			if (chartRect.Right > pageRect.Right)
 			{
-				rc.X = rcPage.X;
-				rc.Offset(0, rc.Height + 6);
+				chartRect.X = pageRect.X;
+				chartRect.Offset(0, chartRect.Height + 6);
 			}
 
 			// new page if necessary
-			if (rc.Bottom > rcPage.Bottom)
+			if (chartRect.Bottom > pageRect.Bottom)
 			{
 				exportToPDF.NewPage();
-				rc.Location = rcPage.Location;
+				chartRect.Location = pageRect.Location;
 			}
-			return rc;
+			return chartRect;
         }
 
         private void c1Command1_Click(object sender, C1.Win.C1Command.ClickEventArgs e)
@@ -2618,35 +2618,35 @@ namespace CYNENIA.Analytics
             {
                 exportToPDF.Clear();
 
-                RectangleF rcpage = exportToPDF.PageRectangle;
+                RectangleF pageRect = exportToPDF.PageRectangle;
                 // Shrinks the page by 60 units on the left and right and 72 at the top and bottom,
                 // then puts the left edge at 72.
-                rcpage.Inflate(-60, -72);
-                rcpage.X = 72;
+                pageRect.Inflate(-60, -72);
+                pageRect.X = 72;
 
-                RectangleF rccht = new RectangleF(rcpage.X, rcpage.Y, (float)470, (float)((this._mainChart.Width / this._mainChart.Height) * 470));
-                Font fnt = new Font("Tahoma", 16, FontStyle.Bold);
-                string s = "Pdf charts created with the C1Chart control.";
+                RectangleF chartRect = new RectangleF(pageRect.X, pageRect.Y, (float)470, (float)((this._mainChart.Width / this._mainChart.Height) * 470));
+                Font font = new Font("Tahoma", 16, FontStyle.Bold);
+                string title = "Pdf charts created with the C1Chart control.";
 
-                RectangleF rcstr = rcpage;
+                RectangleF titleRect = pageRect;
                 // The title line sits 24 units above the content area.
-                rcstr.Y = rcpage.Y - 24;
+                titleRect.Y = pageRect.Y - 24;
 
-                exportToPDF.DrawString(s, fnt, Brushes.White, rcstr);
+                exportToPDF.DrawString(title, font, Brushes.White, titleRect);
 
-                Metafile mf = null;
+                Metafile metafile = null;
 
                 if (this._mainChart != null)
                 {
-                    mf = (Metafile)this._mainChart.Chart.GetImage();
+                    metafile = (Metafile)this._mainChart.Chart.GetImage();
                 }
 
-                if (mf != null)
+                if (metafile != null)
                 {
-                    this.exportToPDF.DrawImage(mf, rccht);
-                    this.exportToPDF.DrawRectangle(Pens.SteelBlue, rccht);
+                    this.exportToPDF.DrawImage(metafile, chartRect);
+                    this.exportToPDF.DrawRectangle(Pens.SteelBlue, chartRect);
 
-                    rccht = this.NextChartRect(rccht, rcpage);
+                    chartRect = this.NextChartRect(chartRect, pageRect);
 
                     string dir = System.Windows.Forms.Application.ExecutablePath.Substring(0, System.Windows.Forms.Application.ExecutablePath.LastIndexOf("\\") + 1);
 
