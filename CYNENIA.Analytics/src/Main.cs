@@ -95,8 +95,8 @@ namespace CYNENIA.Analytics
         private int[] _groupedColumns;
 
         private Business.Utilites.DashboardQue _dashboardQue;
-        private DataTable _grid;
-        private Image _chart;
+        private DataTable _gridData;
+        private Image _chartImage;
 
         private ReportState _reportState;
         private ReportType _reportType;
@@ -1002,8 +1002,8 @@ namespace CYNENIA.Analytics
                     {
                         this.SetErrorReport(ErrorMessage);
                         // Print and Export must not take the previous report's rows and chart.
-                        this._grid = new DataTable();
-                        this._chart = null;
+                        this._gridData = new DataTable();
+                        this._chartImage = null;
                 
                         break;
                     }
@@ -1296,7 +1296,7 @@ namespace CYNENIA.Analytics
                         {
                             this.InitializeDashboardReport();
                             // An empty table makes Export report that there is no data.
-                            this._grid = new DataTable();
+                            this._gridData = new DataTable();
                             break;
                         }
                     case ReportType.DailyActivityReport:
@@ -1308,10 +1308,10 @@ namespace CYNENIA.Analytics
                     case ReportType.DailyActivityReportGantt:
                         {
                             this.InitializeDailyActivityReport();
-                            this._grid = new DataTable();
+                            this._gridData = new DataTable();
                             // The Gantt view builds no grid, so CreateGrid never captures its
                             // chart image; it is taken here instead.
-                            _chart = _mainChart.Chart.GetImage();
+                            _chartImage = _mainChart.Chart.GetImage();
                             break;
                         }
                     case ReportType.DailyActivityReportSession:
@@ -1365,19 +1365,19 @@ namespace CYNENIA.Analytics
                         {
                             this.InitializeActiveProcessesReport();
                             // These list reports have no chart to print.
-                            _chart = null;
+                            _chartImage = null;
                             break;
                         }
                     case ReportType.ActiveUsers:
                         {
                             this.InitalizeActiveUsersReport();
-                            _chart = null;
+                            _chartImage = null;
                             break;
                         }
                     case ReportType.UsersAndSessions:
                         {
                             this.InitializeUsersAndSessions();
-                            _chart = null;
+                            _chartImage = null;
                             break;
                         }
 
@@ -1708,9 +1708,9 @@ namespace CYNENIA.Analytics
                 this.AddToPanel(_p21, _mainGrid);
             }
 
-            this._chart = this._mainChart.Chart.GetImage();
+            this._chartImage = this._mainChart.Chart.GetImage();
 
-            this._grid = GridData;
+            this._gridData = GridData;
         }
 
         private void InitializeActiveProcessesReport()
@@ -2682,19 +2682,19 @@ namespace CYNENIA.Analytics
             {
                 // The dashboard chart changes on every refresh, so its image is taken at print
                 // time rather than when the report was built.
-                this._chart = this._mainChart.Chart.GetImage();
+                this._chartImage = this._mainChart.Chart.GetImage();
             }
 
-            PrintPreview printPreveiw = new PrintPreview(this._grid, this._chart, this._captions, this._visibleColumns, this.headerLabel.Text);
+            PrintPreview printPreveiw = new PrintPreview(this._gridData, this._chartImage, this._captions, this._visibleColumns, this.headerLabel.Text);
 
             printPreveiw.ShowDialog();
         }
 
         private void c1Export_Click(object sender, C1.Win.C1Command.ClickEventArgs e)
         {
-            // _grid holds the table of the last built report. An empty one, as for the dashboard
+            // _gridData holds the table of the last built report. An empty one, as for the dashboard
             // or the Gantt view, gives the warning.
-            if (this._grid.Rows.Count > 0)
+            if (this._gridData.Rows.Count > 0)
             {
                 if (this.saveFileDialog.ShowDialog() == DialogResult.OK)
                     this._mainGrid.ExportToExcel(this.saveFileDialog.FileName);
