@@ -1529,9 +1529,7 @@ namespace CYNENIA.Analytics
         private void InitializeUserSummaryReport()
         {
             CYNENIA.Business.Reports.Summary report = new Summary();
-            CYNENIA.Business.Data.TerminalServicesAnalytics.SummaryDataTable Results = new CYNENIA.Business.Data.TerminalServicesAnalytics.SummaryDataTable();
-            
-            Results = report.GetSummary(this.StartDate, this.EndDate, this.CurrentWorkingHours());
+            CYNENIA.Business.Data.TerminalServicesAnalytics.SummaryDataTable Results = report.GetSummary(this.StartDate, this.EndDate, this.CurrentWorkingHours());
 
             double total = 0;
             double active = 0;
@@ -2004,9 +2002,9 @@ namespace CYNENIA.Analytics
         /// </summary>
         private void SetupTableLayout()
         {
-            this.mainTableLayoutPanel.Anchor = ((AnchorStyles)((((AnchorStyles.Top | AnchorStyles.Bottom)
+            this.mainTableLayoutPanel.Anchor = (((AnchorStyles.Top | AnchorStyles.Bottom)
                         | AnchorStyles.Left)
-                        | AnchorStyles.Right)));
+                        | AnchorStyles.Right);
             this.mainTableLayoutPanel.ColumnCount = 2;
             this.mainTableLayoutPanel.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
             this.mainTableLayoutPanel.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
@@ -2624,7 +2622,7 @@ namespace CYNENIA.Analytics
                 pageRect.Inflate(-60, -72);
                 pageRect.X = 72;
 
-                RectangleF chartRect = new RectangleF(pageRect.X, pageRect.Y, (float)470, (float)((this._mainChart.Width / this._mainChart.Height) * 470));
+                RectangleF chartRect = new RectangleF(pageRect.X, pageRect.Y, 470, (this._mainChart.Width / this._mainChart.Height) * 470);
                 Font font = new Font("Tahoma", 16, FontStyle.Bold);
                 string title = "Pdf charts created with the C1Chart control.";
 
@@ -2647,8 +2645,6 @@ namespace CYNENIA.Analytics
                     this.exportToPDF.DrawRectangle(Pens.SteelBlue, chartRect);
 
                     chartRect = this.NextChartRect(chartRect, pageRect);
-
-                    string dir = System.Windows.Forms.Application.ExecutablePath.Substring(0, System.Windows.Forms.Application.ExecutablePath.LastIndexOf("\\") + 1);
 
                     this.exportToPDF.Save(fileName);
 
