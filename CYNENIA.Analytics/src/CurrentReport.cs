@@ -53,36 +53,36 @@ namespace CYNENIA.Analytics
             _reportType = Type;
         }
 
-        public static bool operator ==(CurrentReport c1, CurrentReport c2)
+        public static bool operator ==(CurrentReport left, CurrentReport right)
         {
             // A null on either side makes the pair equal only when both are null, so comparing
             // against null never touches the fields.
-            if (ReferenceEquals(c1, null) || ReferenceEquals(c2, null))
+            if (ReferenceEquals(left, null) || ReferenceEquals(right, null))
             {
-                return ReferenceEquals(c1, c2);
+                return ReferenceEquals(left, right);
             }
             // DateTime equality compares ticks only, so two ranges with the same instant but
             // different Kind still count as equal.
-            if (c1._activityTypeID == c2._activityTypeID && c1._end == c2._end && c1._processID == c2._processID &&
-                c1._start == c2._start && c1._userID == c2._userID && c1._workingHours == c2._workingHours &&
-                c1._reportType == c2._reportType)
+            if (left._activityTypeID == right._activityTypeID && left._end == right._end && left._processID == right._processID &&
+                left._start == right._start && left._userID == right._userID && left._workingHours == right._workingHours &&
+                left._reportType == right._reportType)
             {
                 return true;
             }
             return false;
         }
 
-        public static bool operator !=(CurrentReport c1, CurrentReport c2)
+        public static bool operator !=(CurrentReport left, CurrentReport right)
         {
-            if (ReferenceEquals(c1, null) || ReferenceEquals(c2, null))
+            if (ReferenceEquals(left, null) || ReferenceEquals(right, null))
             {
-                return !ReferenceEquals(c1, c2);
+                return !ReferenceEquals(left, right);
             }
             // Kept as the exact negation of the == test field by field; adding a setting means
             // adding it to both operators.
-            if (c1._activityTypeID != c2._activityTypeID || c1._end != c2._end || c1._processID != c2._processID ||
-                c1._start != c2._start || c1._userID != c2._userID || c1._workingHours != c2._workingHours ||
-                c1._reportType != c2._reportType)
+            if (left._activityTypeID != right._activityTypeID || left._end != right._end || left._processID != right._processID ||
+                left._start != right._start || left._userID != right._userID || left._workingHours != right._workingHours ||
+                left._reportType != right._reportType)
             {
                 return true;
             }

@@ -6,9 +6,9 @@ namespace CYNENIA.Analytics
         /// Maps a report type to its display title; the result is text only and carries no further
         /// report behaviour.
         /// </summary>
-        public static string GetName(ReportType CurrentReport)
+        public static string GetName(ReportType Report)
         {
-            switch (CurrentReport)
+            switch (Report)
             {
                 case ReportType.Dashboard:
                     return "Dashboard";
