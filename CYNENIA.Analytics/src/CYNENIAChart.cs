@@ -64,10 +64,10 @@ namespace CYNENIA.Analytics
 			ChartAreaStyle.Border.BorderStyle = BorderStyleEnum.Inset;
 			ChartAreaStyle.Border.Color = SystemColors.AppWorkspace;
 			ChartAreaStyle.Border.Thickness = 0;
-			PlotArea PA = _mainChart.ChartArea.PlotArea;
-			PA.BackColor = Color.Black;
-			PA.ForeColor = Color.Green;
-			PA.Boxed = true;
+			PlotArea plotArea = _mainChart.ChartArea.PlotArea;
+			plotArea.BackColor = Color.Black;
+			plotArea.ForeColor = Color.Green;
+			plotArea.Boxed = true;
 
 			Axis AxisX = _mainChart.ChartArea.AxisX;
 			AxisX.ForeColor = Color.Black;
@@ -314,24 +314,24 @@ namespace CYNENIA.Analytics
 			InitializeComponent();
 			InitializeLegend(false);
 			#region Setup
-			Legend l = _mainChart.Legend;
-			l.Compass = CompassEnum.West;
-			l.Style.Border.Thickness = 4;
-			l.Style.Font = new Font("Arial Narrow", 10);
-			l.Style.HorizontalAlignment = AlignHorzEnum.Left;
-			l.Visible = true;
-			l.Text="State";
+			Legend legend = _mainChart.Legend;
+			legend.Compass = CompassEnum.West;
+			legend.Style.Border.Thickness = 4;
+			legend.Style.Font = new Font("Arial Narrow", 10);
+			legend.Style.HorizontalAlignment = AlignHorzEnum.Left;
+			legend.Visible = true;
+			legend.Text="State";
 
-			Area a = _mainChart.ChartArea;
-			a.Style.Border.Thickness = 0;
+			Area area = _mainChart.ChartArea;
+			area.Style.Border.Thickness = 0;
 			
 			ChartGroup group0 = _mainChart.ChartGroups[0];
 			group0.ChartType = Chart2DTypeEnum.Pie;
 			group0.Pie.OtherOffset = 0;
 			group0.Pie.Start = 0;
 
-			ChartData cd = group0.ChartData;
-			cd.SeriesList.Clear();
+			ChartData chartData = group0.ChartData;
+			chartData.SeriesList.Clear();
 			string[] Names = new String[]{"Active", "Idle", "Disconnected","Remote Control"};
 			_mainChart.ChartLabels.LabelsCollection.RemoveAll();
 			// Values may hold at most four entries, one per name in Names. Each becomes its own
@@ -339,22 +339,22 @@ namespace CYNENIA.Analytics
 			// series i, point 0.
 			for (int i=0; i<Values.Length; i++)
 			{
-				ChartDataSeries s = cd.SeriesList.AddNewSeries();
+				ChartDataSeries s = chartData.SeriesList.AddNewSeries();
 				s.PointData.Length = 1;
 				s.PointData[0] = new PointF(1, (float)Values[i]);
 				s.Label = Names[i];
-				C1.Win.C1Chart.Label lbl = _mainChart.ChartLabels.LabelsCollection.AddNewLabel();
-				lbl.AttachMethod = AttachMethodEnum.DataIndex;
-				AttachMethodData amd = lbl.AttachMethodData;
-				amd.GroupIndex = 0;
-				amd.PointIndex = 0;
-				amd.SeriesIndex = i;
+				C1.Win.C1Chart.Label label = _mainChart.ChartLabels.LabelsCollection.AddNewLabel();
+				label.AttachMethod = AttachMethodEnum.DataIndex;
+				AttachMethodData attachData = label.AttachMethodData;
+				attachData.GroupIndex = 0;
+				attachData.PointIndex = 0;
+				attachData.SeriesIndex = i;
 				// Values are fractions of the whole. 0.4567 is shown as "45.7 %".
-				lbl.Text = Math.Round((Values[i] * 100), 1).ToString() + " %";
-				lbl.Compass = LabelCompassEnum.Radial;
-				lbl.Connected = false;
-				lbl.Offset = 5;
-				lbl.Visible = true;
+				label.Text = Math.Round((Values[i] * 100), 1).ToString() + " %";
+				label.Compass = LabelCompassEnum.Radial;
+				label.Connected = false;
+				label.Offset = 5;
+				label.Visible = true;
 			}
 			#endregion
 		}
@@ -417,42 +417,42 @@ namespace CYNENIA.Analytics
 			}
 		}
         
-		private void AddGanttTaskLabels(C1.Win.C1Chart.C1Chart chart,ChartDataSeriesCollection cdsc)
+		private void AddGanttTaskLabels(C1.Win.C1Chart.C1Chart chart,ChartDataSeriesCollection seriesList)
 		{
-			ChartLabels cl = chart.ChartLabels;
-			cl.DefaultLabelStyle.BackColor = Color.Transparent;
-			cl.DefaultLabelStyle.GradientStyle = GradientStyleEnum.None;
-			cl.DefaultLabelStyle.ForeColor = Color.Azure;
-			cl.DefaultLabelStyle.HorizontalAlignment = AlignHorzEnum.Center;
-			LabelsCollection lc = cl.LabelsCollection;
-			lc.Clear();
+			ChartLabels chartLabels = chart.ChartLabels;
+			chartLabels.DefaultLabelStyle.BackColor = Color.Transparent;
+			chartLabels.DefaultLabelStyle.GradientStyle = GradientStyleEnum.None;
+			chartLabels.DefaultLabelStyle.ForeColor = Color.Azure;
+			chartLabels.DefaultLabelStyle.HorizontalAlignment = AlignHorzEnum.Center;
+			LabelsCollection labels = chartLabels.LabelsCollection;
+			labels.Clear();
 
-			for (int serieIndex =0;serieIndex <= cdsc.Count-1; serieIndex++)
+			for (int serieIndex =0;serieIndex <= seriesList.Count-1; serieIndex++)
 			{
-				ChartDataSeries cds = cdsc[serieIndex];
-				int pointCount = cds.Length;
+				ChartDataSeries series = seriesList[serieIndex];
+				int pointCount = series.Length;
 				for (int pointIndex =0;pointIndex <= pointCount-1; pointIndex++)
 				{
-					C1.Win.C1Chart.Label l = lc.AddNewLabel();
-					DateTime start = (DateTime)cds.Y[pointIndex];
-					DateTime end = (DateTime)cds.Y1[pointIndex];
-					l.Text = start.ToString("ddMMM") + "-" + end.ToString("ddMMM");
-					l.AttachMethod = AttachMethodEnum.DataIndex;
-					l.AttachMethodData.GroupIndex = 0;
-					l.AttachMethodData.SeriesIndex = serieIndex;
-					l.AttachMethodData.PointIndex = pointIndex;
-					l.Compass = LabelCompassEnum.Center;
-					l.Offset = 0;
-					l.Visible = true;
+					C1.Win.C1Chart.Label label = labels.AddNewLabel();
+					DateTime start = (DateTime)series.Y[pointIndex];
+					DateTime end = (DateTime)series.Y1[pointIndex];
+					label.Text = start.ToString("ddMMM") + "-" + end.ToString("ddMMM");
+					label.AttachMethod = AttachMethodEnum.DataIndex;
+					label.AttachMethodData.GroupIndex = 0;
+					label.AttachMethodData.SeriesIndex = serieIndex;
+					label.AttachMethodData.PointIndex = pointIndex;
+					label.Compass = LabelCompassEnum.Center;
+					label.Offset = 0;
+					label.Visible = true;
 				}
 			}
 		}
 
-		private void AddGanttSeriesData(C1.Win.C1Chart.ChartDataSeriesCollection cdsc,ActivityType ActivityType,DateTime[] startTimes,DateTime[] endTimes)
+		private void AddGanttSeriesData(C1.Win.C1Chart.ChartDataSeriesCollection seriesList,ActivityType ActivityType,DateTime[] startTimes,DateTime[] endTimes)
 		{
 			// Each call adds one series, coloured by the activity type. startTimes feed Y and
 			// endTimes feed Y1 index by index, so the two arrays should be the same length.
-			ChartDataSeries series = cdsc.AddNewSeries();
+			ChartDataSeries series = seriesList.AddNewSeries();
 			series.LineStyle.Color = Style.Color.ActivityTypeColor(ActivityType);
 			series.Y.CopyDataIn(startTimes);
 			series.Y1.CopyDataIn(endTimes);
@@ -492,14 +492,14 @@ namespace CYNENIA.Analytics
 			xAxis.AnnoMethod = AnnotationMethodEnum.ValueLabels;
 			xAxis.Text = "Activities";
 
-			ChartGroup cg0 = _mainChart.ChartGroups.Group0;
-			cg0.ChartType = Chart2DTypeEnum.Gantt;
-			cg0.Gantt.Width = 40;
-			ChartDataSeriesCollection cdsc = cg0.ChartData.SeriesList;
+			ChartGroup group0 = _mainChart.ChartGroups.Group0;
+			group0.ChartType = Chart2DTypeEnum.Gantt;
+			group0.Gantt.Width = 40;
+			ChartDataSeriesCollection seriesList = group0.ChartData.SeriesList;
 			// Callers add their series to an emptied list.
-			cdsc.Clear();
+			seriesList.Clear();
 
-			return cdsc;
+			return seriesList;
 		}
 
 		public CYNENIAChart(ActivitiesBySessionReportDataTable ActivitiesBySession)
@@ -508,13 +508,13 @@ namespace CYNENIA.Analytics
 			this.InitializeLegend(false);
 
 			#region Activities
-			ChartDataSeriesCollection cdsc = this.InitalizeGanttChart();
+			ChartDataSeriesCollection seriesList = this.InitalizeGanttChart();
 
 			// Every session row gets its own series in the one session colour. The colour legend
 			// stays hidden because it would not apply.
 			foreach(ActivitiesBySessionReportRow BySessionReportRow in ActivitiesBySession)
 			{
-				 AddGanttSeriesData(cdsc,
+				 AddGanttSeriesData(seriesList,
 					 ActivityType.Session, 
 					 new DateTime[]{BySessionReportRow.StartedOn},
 					 new DateTime[]{BySessionReportRow.EndedOn});
@@ -544,13 +544,13 @@ namespace CYNENIA.Analytics
 			// The legend is shown because rows here differ in colour by activity type.
 			this.InitializeLegend(true);
 
-			ChartDataSeriesCollection cdsc = this.InitalizeGanttChart();
+			ChartDataSeriesCollection seriesList = this.InitalizeGanttChart();
 			
 			foreach(UserActivitiesDBRow Row in UserActivities)
 			{
 				 // ActivityTypeID is cast straight to ActivityType, so it must match one of that
 				 // enum's values.
-				 this.AddGanttSeriesData(cdsc,
+				 this.AddGanttSeriesData(seriesList,
 					 (ActivityType)Row.ActivityTypeID,
 					 new DateTime[]{Row.StartedOn},
 					 new DateTime[]{Row.EndedOn});
