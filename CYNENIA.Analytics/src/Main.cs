@@ -1859,8 +1859,7 @@ namespace CYNENIA.Analytics
             this._errorLabel.Message = Message;
 
             this.AddToPanel(this._p11, this._errorLabel);
-            this._p12.Controls.Clear(); ;
-            this._p12.Controls.Clear(); ;
+            this._p12.Controls.Clear();
             this._p21.Controls.Clear();
             this._p22.Controls.Clear();
         }

@@ -31,8 +31,7 @@ namespace CYNENIA.Analytics
         }
 
         /// <summary>
-        /// Called by the refresh loop on its own thread as well, so the labels are set on the
-        /// control's thread.
+        /// A call from another thread is passed on to the control's thread, where the labels are set.
         /// </summary>
         public void SetValues(int ActiveSessions, int IdleSessions, int DisconnectedSessions, int RunningProcesses)
         {
