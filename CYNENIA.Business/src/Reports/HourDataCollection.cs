@@ -88,11 +88,6 @@ namespace CYNENIA.Business.Reports
         /// </summary>
 		DateTime _timeEnd;
         /// <summary>
-        /// A variable that tracks the current day, the day of the last time added when the HourDataCollection
-        /// is used to calculate hourly activities. Each day of the range has its own 24 hourly slots.
-        /// </summary>
-        DateTime _currentDay;
-        /// <summary>
         /// A string representation of the UserName in its current context
         /// </summary>
 		string _userName;
@@ -178,10 +173,6 @@ namespace CYNENIA.Business.Reports
             }
             else
             { //type==UserSummaryType.Hour
-                // The day of the passed time is kept; each day has its own hour slots, so the
-                // earlier days' totals stay.
-                _currentDay=CurrentTime.Date;
-
                 //now we calculate the difference between the current tims and the start time in hours //
 				TimeSpan ts=(CurrentTime.Date-_timeStart.Date);
                 // Hours since the start date. For example, 3:00 on the day after the start date
